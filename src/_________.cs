@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using IWshRuntimeLibrary;
 using ClosedXML.Excel;
-using 空気環境測定管理ソフト.App_Code.Office_Excel;
-using 空気環境測定管理ソフト.App_Class;
-using RprtCtrl;
 
 namespace 空気環境測定管理ソフト
 {

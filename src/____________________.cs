@@ -61,25 +61,7 @@ namespace 空気環境測定管理ソフト
         public OleDbConnection 入力表5_1cn;
         public OleDbConnection 入力表5_2cn;
 
-        //Tabページ移動ツールチップ用
-        const int TabMove数空気線図計算1 = 12;
 
-        //タブコントローラー用
-        const int Drag表紙1_No = 10;
-        const int Drag概評1_No = 20;
-        const int Drag行1_No = 30;
-        const int Drag測定場所1_No = 31;
-        const int Drag時1_No = 32;
-        const int Drag分1_No = 33;
-        const int Drag在室人員1_No = 34;
-        const int Drag喫煙人員1_No = 35;
-        const int Drag乾球1_No = 36;
-        const int Drag湿球1_No = 37;
-        const int Drag相対湿度1_No = 38;
-        const int Drag気流1_No = 39;
-        const int Drag二酸化炭素測定値1_No = 40;
-        const int Drag一酸化炭素測定値1_No = 41;
-        const int Drag浮遊粉塵量測定値1_No = 42;
 
         // 値をパラメータ一覧に追加し、SQL中のプレースホルダーを返す
         private static string パラメータ追加(List<string> 値一覧, string 値)

@@ -1,6 +1,5 @@
 using ClosedXML.Excel;
 using Microsoft.VisualBasic.FileIO;
-using RprtCtrl;
 using System;
 using System.Data;
 using System.Drawing;
@@ -8,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Security.Principal;
 using System.Windows.Forms;
-using 空気環境測定管理ソフト.Properties;
 
 namespace 空気環境測定管理ソフト
 {

@@ -5,25 +5,7 @@ using System.Windows.Forms;
 namespace 空気環境測定管理ソフト
 {
 	public partial class fm001_メイン : Form {
-		private const int TabMove数空気線図計算1 = 12;
-		private const int Drag表紙1_No = 10;
-		private const int Drag概評1_No = 20;
-		private const int Drag行1_No = 30;
-		private const int Drag測定場所1_No = 31;
-		private const int Drag時1_No = 32;
-		private const int Drag分1_No = 33;
-		private const int Drag在室人員1_No = 34;
-		private const int Drag喫煙人員1_No = 35;
-		private const int Drag乾球1_No = 36;
-		private const int Drag湿球1_No = 37;
-		private const int Drag相対湿度1_No = 38;
-		private const int Drag気流1_No = 39;
-		private const int Drag二酸化炭素測定値1_No = 40;
-		private const int Drag一酸化炭素測定値1_No = 41;
-		private const int Drag浮遊粉塵量測定値1_No = 42;
-		private System.Data.OleDb.OleDbCommand cmd;
 		
-		public TextBox コードNo;
 		
 		public string[] 測定場所6;
 		

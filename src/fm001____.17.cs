@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using RprtCtrl;
 
 namespace 空気環境測定管理ソフト
 {

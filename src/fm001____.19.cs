@@ -11,8 +11,6 @@ namespace 空気環境測定管理ソフト
 {
 	public partial class fm001_メイン : Form
 	{
-		private const int Drag表紙1_No = 10;
-		private const int Drag概評1_No = 20;
 
 		public System.Windows.Forms.TextBox[] 測定場所1_Array = null;
 		public System.Windows.Forms.TextBox[] 時1_Array = null;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using System.Resources;
-using RprtCtrl;//Labelラベルプリンタ用
 using IWshRuntimeLibrary;
 
 

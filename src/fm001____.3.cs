@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using IWshRuntimeLibrary;
-using MyAssembly;
 using ClosedXML.Excel;
 
 namespace 空気環境測定管理ソフト

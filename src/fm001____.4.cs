@@ -1,5 +1,4 @@
 using ClosedXML.Excel;
-using RprtCtrl;
 using System;
 using System.Data;
 using System.Data.Odbc;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using 測定管理ソフトcs;
 
 namespace 空気環境測定管理ソフト {
     public partial class fm001_メイン : Form {

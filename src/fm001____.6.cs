@@ -35,8 +35,6 @@ namespace 空気環境測定管理ソフト
         public System.Windows.Forms.TextBox[] 風量1_Array;
         public System.Windows.Forms.TextBox[] 熱量1_Array;
 
-        public int Drag開始No;
-        public int Drag開始Index;
                        
         //ドラッグで移動（かっこ内はコピー）
         private string itemText測定場所;
@@ -47,10 +45,7 @@ namespace 空気環境測定管理ソフト
         private int 空気線図計算_行保存index;
         private string itemText風量;
                 
-        //タブ移動保存
-        public int TabIndex保持;
 
-        private Point マウスDownPoint;//マウスダウン時のカーソル位置を保持
 
         private void 空気線図計算()
         {

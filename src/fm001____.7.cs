@@ -12,23 +12,9 @@ namespace 空気環境測定管理ソフト
 {
 	public partial class fm001_メイン : System.Windows.Forms.Form
 	{
-		const int Drag概評1_No = 20;
-		const int Drag乾球2_No = 52; 
-		const int Drag湿球2_No = 53; 
-		const int Drag相対湿度2_No = 54; 
 		const int Drag絶対湿度1_No = 55; 
 
 		#region 窓の配列取扱い
-		public TextBox[] 測定場所2_Array;
-		public TextBox[] 乾球2_Array;
-		public TextBox[] 湿球2_Array;
-		public TextBox[] 相対湿度2_Array;
-		public TextBox[] 絶対湿度1_Array;
-		public TextBox[] 露点温度1_Array;
-		public TextBox[] 水蒸気圧1_Array;
-		public TextBox[] 飽和度1_Array;
-		public TextBox[] 比容積1_Array;
-		public TextBox[] 比エンタルピー1_Array;
 		#endregion
 
 		#region 窓処理のローカル変数
@@ -39,8 +25,6 @@ namespace 空気環境測定管理ソフト
 		/// <summary>ドラッグ開始窓の配列番号を記憶</summary>
 		public int Drag開始Index = 0;
 
-		/// <summary>編集窓移動時の窓IDの保持</summary>
-		public int TabIndex保持 = 0;
 
 		/// <summary>
 		/// Point.Empty doubles as the "no drag pending" marker, so a press exactly at (0,0) does

@@ -5,8 +5,6 @@ using System.Data.OleDb;
 using System.IO;
 using System.Net.Sockets;
 using System.Drawing.Printing;
-using 空気環境測定管理ソフト.Properties;          //人名リスト用
-using static 空気環境測定管理ソフト.fomMain_Functions;  //外部関数集
 
 namespace 空気環境測定管理ソフト
 {

@@ -6,7 +6,7 @@ namespace 空気環境測定管理ソフト
     {
         private void コントロール配列イベント設定()
         {
-            行1_Array = (Label[])拡張.コントロールArray取得(this, "");
+            行1_Array = (Label[])拡張.コントロールArray取得(this, "行1");
             foreach (Label lbl2 in 行1_Array) { lbl2.MouseClick += 行1_MouseClick; }
             foreach (Label lbl3 in 行1_Array) { lbl3.MouseUp += 行1_MouseUp; }
             foreach (Label lbl4 in 行1_Array) { lbl4.MouseDown += 行1_MouseDown; }
@@ -16,7 +16,7 @@ namespace 空気環境測定管理ソフト
             foreach (Label lbl8 in 行1_Array) { lbl8.AllowDrop = true; }
             foreach (Label lbl9 in 行1_Array) { lbl9.DragDrop += 行1_DragDrop; }
             foreach (Label lbl10 in 行1_Array) { lbl10.DragOver += 行1_DragOver; }
-            測定場所1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            測定場所1_Array = (TextBox[])拡張.コントロールArray取得(this, "測定場所1");
             foreach (TextBox tb2 in 測定場所1_Array) { tb2.MouseDoubleClick += 測定場所1_MouseDoubleClick; }
             foreach (TextBox tb3 in 測定場所1_Array) { tb3.MouseUp += 測定場所1_MouseUp; }
             foreach (TextBox tb4 in 測定場所1_Array) { tb4.MouseDown += 測定場所1_MouseDown; }
@@ -27,9 +27,9 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb9 in 測定場所1_Array) { tb9.AllowDrop = true; }
             foreach (TextBox tb10 in 測定場所1_Array) { tb10.DragDrop += 測定場所1_DragDrop; }
             foreach (TextBox tb11 in 測定場所1_Array) { tb11.DragOver += 測定場所1_DragOver; }
-            時刻1_Array = (Button[])拡張.コントロールArray取得(this, "");
+            時刻1_Array = (Button[])拡張.コントロールArray取得(this, "時刻1");
             foreach (Button bt in 時刻1_Array) { bt.Click += 時刻1_Click; }
-            時1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            時1_Array = (TextBox[])拡張.コントロールArray取得(this, "時1");
             foreach (TextBox tb12 in 時1_Array) { tb12.MouseDoubleClick += 時1_MouseDoubleClick; }
             foreach (TextBox tb13 in 時1_Array) { tb13.MouseUp += 時1_MouseUp; }
             foreach (TextBox tb14 in 時1_Array) { tb14.MouseDown += 時1_MouseDown; }
@@ -40,7 +40,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb19 in 時1_Array) { tb19.AllowDrop = true; }
             foreach (TextBox tb20 in 時1_Array) { tb20.DragDrop += 時1_DragDrop; }
             foreach (TextBox tb21 in 時1_Array) { tb21.DragOver += 時1_DragOver; }
-            分1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            分1_Array = (TextBox[])拡張.コントロールArray取得(this, "分1");
             foreach (TextBox tb22 in 分1_Array) { tb22.MouseDoubleClick += 分1_MouseDoubleClick; }
             foreach (TextBox tb23 in 分1_Array) { tb23.MouseUp += 分1_MouseUp; }
             foreach (TextBox tb24 in 分1_Array) { tb24.MouseDown += 分1_MouseDown; }
@@ -51,7 +51,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb29 in 分1_Array) { tb29.AllowDrop = true; }
             foreach (TextBox tb30 in 分1_Array) { tb30.DragDrop += 分1_DragDrop; }
             foreach (TextBox tb31 in 分1_Array) { tb31.DragOver += 分1_DragOver; }
-            在室人員1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            在室人員1_Array = (TextBox[])拡張.コントロールArray取得(this, "在室人員1");
             foreach (TextBox tb32 in 在室人員1_Array) { tb32.MouseDoubleClick += 在室人員1_MouseDoubleClick; }
             foreach (TextBox tb33 in 在室人員1_Array) { tb33.MouseUp += 在室人員1_MouseUp; }
             foreach (TextBox tb34 in 在室人員1_Array) { tb34.MouseDown += 在室人員1_MouseDown; }
@@ -62,7 +62,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb39 in 在室人員1_Array) { tb39.AllowDrop = true; }
             foreach (TextBox tb40 in 在室人員1_Array) { tb40.DragDrop += 在室人員1_DragDrop; }
             foreach (TextBox tb41 in 在室人員1_Array) { tb41.DragOver += 在室人員1_DragOver; }
-            喫煙人員1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            喫煙人員1_Array = (TextBox[])拡張.コントロールArray取得(this, "喫煙人員1");
             foreach (TextBox tb42 in 喫煙人員1_Array) { tb42.MouseDoubleClick += 喫煙人員1_MouseDoubleClick; }
             foreach (TextBox tb43 in 喫煙人員1_Array) { tb43.MouseUp += 喫煙人員1_MouseUp; }
             foreach (TextBox tb44 in 喫煙人員1_Array) { tb44.MouseDown += 喫煙人員1_MouseDown; }
@@ -73,7 +73,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb49 in 喫煙人員1_Array) { tb49.AllowDrop = true; }
             foreach (TextBox tb50 in 喫煙人員1_Array) { tb50.DragDrop += 喫煙人員1_DragDrop; }
             foreach (TextBox tb51 in 喫煙人員1_Array) { tb51.DragOver += 喫煙人員1_DragOver; }
-            乾球1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            乾球1_Array = (TextBox[])拡張.コントロールArray取得(this, "乾球1");
             foreach (TextBox tb52 in 乾球1_Array) { tb52.MouseDoubleClick += 乾球1_MouseDoubleClick; }
             foreach (TextBox tb53 in 乾球1_Array) { tb53.MouseUp += 乾球1_MouseUp; }
             foreach (TextBox tb54 in 乾球1_Array) { tb54.MouseDown += 乾球1_MouseDown; }
@@ -84,7 +84,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb59 in 乾球1_Array) { tb59.AllowDrop = true; }
             foreach (TextBox tb60 in 乾球1_Array) { tb60.DragDrop += 乾球1_DragDrop; }
             foreach (TextBox tb61 in 乾球1_Array) { tb61.DragOver += 乾球1_DragOver; }
-            湿球1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            湿球1_Array = (TextBox[])拡張.コントロールArray取得(this, "湿球1");
             foreach (TextBox tb62 in 湿球1_Array) { tb62.MouseDoubleClick += 湿球1_MouseDoubleClick; }
             foreach (TextBox tb63 in 湿球1_Array) { tb63.MouseUp += 湿球1_MouseUp; }
             foreach (TextBox tb64 in 湿球1_Array) { tb64.MouseDown += 湿球1_MouseDown; }
@@ -95,7 +95,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb69 in 湿球1_Array) { tb69.AllowDrop = true; }
             foreach (TextBox tb70 in 湿球1_Array) { tb70.DragDrop += 湿球1_DragDrop; }
             foreach (TextBox tb71 in 湿球1_Array) { tb71.DragOver += 湿球1_DragOver; }
-            相対湿度1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            相対湿度1_Array = (TextBox[])拡張.コントロールArray取得(this, "相対湿度1");
             foreach (TextBox tb72 in 相対湿度1_Array) { tb72.MouseDoubleClick += 相対湿度1_MouseDoubleClick; }
             foreach (TextBox tb73 in 相対湿度1_Array) { tb73.MouseUp += 相対湿度1_MouseUp; }
             foreach (TextBox tb74 in 相対湿度1_Array) { tb74.MouseDown += 相対湿度1_MouseDown; }
@@ -106,7 +106,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb79 in 相対湿度1_Array) { tb79.AllowDrop = true; }
             foreach (TextBox tb80 in 相対湿度1_Array) { tb80.DragDrop += 相対湿度1_DragDrop; }
             foreach (TextBox tb81 in 相対湿度1_Array) { tb81.DragOver += 相対湿度1_DragOver; }
-            気流1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            気流1_Array = (TextBox[])拡張.コントロールArray取得(this, "気流1");
             foreach (TextBox tb82 in 気流1_Array) { tb82.MouseDoubleClick += 気流1_MouseDoubleClick; }
             foreach (TextBox tb83 in 気流1_Array) { tb83.MouseUp += 気流1_MouseUp; }
             foreach (TextBox tb84 in 気流1_Array) { tb84.MouseDown += 気流1_MouseDown; }
@@ -117,7 +117,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb89 in 気流1_Array) { tb89.AllowDrop = true; }
             foreach (TextBox tb90 in 気流1_Array) { tb90.DragDrop += 気流1_DragDrop; }
             foreach (TextBox tb91 in 気流1_Array) { tb91.DragOver += 気流1_DragOver; }
-            二酸化炭素測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            二酸化炭素測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "二酸化炭素測定値1");
             foreach (TextBox tb92 in 二酸化炭素測定値1_Array) { tb92.MouseDoubleClick += 二酸化炭素測定値1_MouseDoubleClick; }
             foreach (TextBox tb93 in 二酸化炭素測定値1_Array) { tb93.MouseUp += 二酸化炭素測定値1_MouseUp; }
             foreach (TextBox tb94 in 二酸化炭素測定値1_Array) { tb94.MouseDown += 二酸化炭素測定値1_MouseDown; }
@@ -128,8 +128,8 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb99 in 二酸化炭素測定値1_Array) { tb99.AllowDrop = true; }
             foreach (TextBox tb100 in 二酸化炭素測定値1_Array) { tb100.DragDrop += 二酸化炭素測定値1_DragDrop; }
             foreach (TextBox tb101 in 二酸化炭素測定値1_Array) { tb101.DragOver += 二酸化炭素測定値1_DragOver; }
-            二酸化炭素平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
-            一酸化炭素測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            二酸化炭素平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "二酸化炭素平均1");
+            一酸化炭素測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "一酸化炭素測定値1");
             foreach (TextBox tb102 in 一酸化炭素測定値1_Array) { tb102.MouseDoubleClick += 一酸化炭素測定値1_MouseDoubleClick; }
             foreach (TextBox tb103 in 一酸化炭素測定値1_Array) { tb103.MouseUp += 一酸化炭素測定値1_MouseUp; }
             foreach (TextBox tb104 in 一酸化炭素測定値1_Array) { tb104.MouseDown += 一酸化炭素測定値1_MouseDown; }
@@ -140,8 +140,8 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb109 in 一酸化炭素測定値1_Array) { tb109.AllowDrop = true; }
             foreach (TextBox tb110 in 一酸化炭素測定値1_Array) { tb110.DragDrop += 一酸化炭素測定値1_DragDrop; }
             foreach (TextBox tb111 in 一酸化炭素測定値1_Array) { tb111.DragOver += 一酸化炭素測定値1_DragOver; }
-            一酸化炭素平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
-            浮遊粉塵量測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            一酸化炭素平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "一酸化炭素平均1");
+            浮遊粉塵量測定値1_Array = (TextBox[])拡張.コントロールArray取得(this, "浮遊粉塵量測定値1");
             foreach (TextBox tb112 in 浮遊粉塵量測定値1_Array) { tb112.MouseDoubleClick += 浮遊粉塵量測定値1_MouseDoubleClick; }
             foreach (TextBox tb113 in 浮遊粉塵量測定値1_Array) { tb113.MouseUp += 浮遊粉塵量測定値1_MouseUp; }
             foreach (TextBox tb114 in 浮遊粉塵量測定値1_Array) { tb114.MouseDown += 浮遊粉塵量測定値1_MouseDown; }
@@ -152,8 +152,8 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb119 in 浮遊粉塵量測定値1_Array) { tb119.AllowDrop = true; }
             foreach (TextBox tb120 in 浮遊粉塵量測定値1_Array) { tb120.DragDrop += 浮遊粉塵量測定値1_DragDrop; }
             foreach (TextBox tb121 in 浮遊粉塵量測定値1_Array) { tb121.DragOver += 浮遊粉塵量測定値1_DragOver; }
-            浮遊粉塵量平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
-            ホルムアルデヒド1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            浮遊粉塵量平均1_Array = (TextBox[])拡張.コントロールArray取得(this, "浮遊粉塵量平均1");
+            ホルムアルデヒド1_Array = (TextBox[])拡張.コントロールArray取得(this, "ホルムアルデヒド1");
             foreach (TextBox tb122 in ホルムアルデヒド1_Array) { tb122.MouseDoubleClick += ホルムアルデヒド1_MouseDoubleClick; }
             foreach (TextBox tb123 in ホルムアルデヒド1_Array) { tb123.MouseUp += ホルムアルデヒド1_MouseUp; }
             foreach (TextBox tb124 in ホルムアルデヒド1_Array) { tb124.MouseDown += ホルムアルデヒド1_MouseDown; }
@@ -164,7 +164,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb129 in ホルムアルデヒド1_Array) { tb129.AllowDrop = true; }
             foreach (TextBox tb130 in ホルムアルデヒド1_Array) { tb130.DragDrop += ホルムアルデヒド1_DragDrop; }
             foreach (TextBox tb131 in ホルムアルデヒド1_Array) { tb131.DragOver += ホルムアルデヒド1_DragOver; }
-            照度1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            照度1_Array = (TextBox[])拡張.コントロールArray取得(this, "照度1");
             foreach (TextBox tb132 in 照度1_Array) { tb132.MouseDoubleClick += 照度1_MouseDoubleClick; }
             foreach (TextBox tb133 in 照度1_Array) { tb133.MouseUp += 照度1_MouseUp; }
             foreach (TextBox tb134 in 照度1_Array) { tb134.MouseDown += 照度1_MouseDown; }
@@ -175,7 +175,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb139 in 照度1_Array) { tb139.AllowDrop = true; }
             foreach (TextBox tb140 in 照度1_Array) { tb140.DragDrop += 照度1_DragDrop; }
             foreach (TextBox tb141 in 照度1_Array) { tb141.DragOver += 照度1_DragOver; }
-            騒音1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            騒音1_Array = (TextBox[])拡張.コントロールArray取得(this, "騒音1");
             foreach (TextBox tb142 in 騒音1_Array) { tb142.MouseDoubleClick += 騒音1_MouseDoubleClick; }
             foreach (TextBox tb143 in 騒音1_Array) { tb143.MouseUp += 騒音1_MouseUp; }
             foreach (TextBox tb144 in 騒音1_Array) { tb144.MouseDown += 騒音1_MouseDown; }
@@ -186,7 +186,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb149 in 騒音1_Array) { tb149.AllowDrop = true; }
             foreach (TextBox tb150 in 騒音1_Array) { tb150.DragDrop += 騒音1_DragDrop; }
             foreach (TextBox tb151 in 騒音1_Array) { tb151.DragOver += 騒音1_DragOver; }
-            備考1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            備考1_Array = (TextBox[])拡張.コントロールArray取得(this, "備考1");
             foreach (TextBox tb152 in 備考1_Array) { tb152.MouseDoubleClick += 備考1_MouseDoubleClick; }
             foreach (TextBox tb153 in 備考1_Array) { tb153.MouseUp += 備考1_MouseUp; }
             foreach (TextBox tb154 in 備考1_Array) { tb154.MouseDown += 備考1_MouseDown; }
@@ -197,7 +197,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox tb159 in 備考1_Array) { tb159.AllowDrop = true; }
             foreach (TextBox tb160 in 備考1_Array) { tb160.DragDrop += 備考1_DragDrop; }
             foreach (TextBox tb161 in 備考1_Array) { tb161.DragOver += 備考1_DragOver; }
-            頁選択1_Array = (Label[])拡張.コントロールArray取得(this, "");
+            頁選択1_Array = (Label[])拡張.コントロールArray取得(this, "頁選択1");
             foreach (Label lbl11 in 頁選択1_Array) { lbl11.MouseClick += 頁選択1_MouseClick; }
             foreach (Label lbl12 in 頁選択1_Array) { lbl12.MouseUp += 頁選択1_MouseUp; }
             foreach (Label lbl13 in 頁選択1_Array) { lbl13.Leave += 頁選択1_Leave; }

@@ -871,7 +871,7 @@ namespace 空気環境測定管理ソフト
         #region "現場情報マウスダン処理"
         void 表紙イベント()
         {
-            表紙1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            表紙1_Array = (TextBox[])拡張.コントロールArray取得(this, "表紙1");
             foreach (var obj in this.表紙1_Array)
             {
                 obj.MouseDoubleClick += new MouseEventHandler(表紙1_MouseDoubleClick);
@@ -1154,7 +1154,7 @@ namespace 空気環境測定管理ソフト
         #region "概評マウスダン処理"
         void 概評イベント()
         {
-            概評1_Array = (TextBox[])拡張.コントロールArray取得(this, "");
+            概評1_Array = (TextBox[])拡張.コントロールArray取得(this, "概評1");
             foreach (var obj in this.概評1_Array)
             {
                 obj.MouseDoubleClick += new MouseEventHandler(概評1_MouseDoubleClick);

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using RprtCtrl;
 using IWshRuntimeLibrary;
 
 namespace 空気環境測定管理ソフト

@@ -11,25 +11,23 @@ namespace 空気環境測定管理ソフト
         /// to 12 of the row when its arrays have 12 entries.
         /// </summary>
         const int TabMove数空気線図計算1 = 12;
-        const int Drag表紙1_No = 10;
+        private readonly int Drag表紙1_No = 10;
         const int Drag概評1_No = 20;
-        const int Drag行1_No = 30;
-        const int Drag測定場所1_No = 31;
-        const int Drag時1_No = 32;
-        const int Drag分1_No = 33;
-        const int Drag在室人員1_No = 34;
-        const int Drag喫煙人員1_No = 35;
-        const int Drag乾球1_No = 36;
-        const int Drag湿球1_No = 37;
-        const int Drag相対湿度1_No = 38;
-        const int Drag気流1_No = 39;
-        const int Drag二酸化炭素測定値1_No = 40;
-        const int Drag一酸化炭素測定値1_No = 41;
-        const int Drag浮遊粉塵量測定値1_No = 42;
+        private readonly int Drag行1_No = 30;
+        private readonly int Drag測定場所1_No = 31;
+        private readonly int Drag時1_No = 32;
+        private readonly int Drag分1_No = 33;
+        private readonly int Drag在室人員1_No = 34;
+        private readonly int Drag喫煙人員1_No = 35;
+        private readonly int Drag乾球1_No = 36;
+        private readonly int Drag湿球1_No = 37;
+        private readonly int Drag相対湿度1_No = 38;
+        private readonly int Drag気流1_No = 39;
+        private readonly int Drag二酸化炭素測定値1_No = 40;
+        private readonly int Drag一酸化炭素測定値1_No = 41;
+        private readonly int Drag浮遊粉塵量測定値1_No = 42;
 
-        private System.Data.OleDb.OleDbCommand cmd;
 
-        public System.Windows.Forms.TextBox コードNo;
         public string[] 測定場所2, 時2, 分2, 在室人員2, 喫煙人員2, 乾球2, 湿球2, 相対湿度2, 気流2;
         public string[] 二酸化炭素測定値2, 二酸化炭素平均2, 一酸化炭素測定値2, 一酸化炭素平均2, 浮遊粉塵量測定値2, 浮遊粉塵量平均2;
         public string[] 照度2, ホルムアルデヒド2, 備考2, 騒音2;

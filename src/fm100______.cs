@@ -202,7 +202,7 @@ namespace 空気環境測定管理ソフト
         private void f()
         {
             //建築物イベントハンドラ
-            建築物テキスト_Array = (TextBox[])拡張.コントロールArray取得(this, ""); //建築物格納Array
+            建築物テキスト_Array = (TextBox[])拡張.コントロールArray取得(this, "建築物テキスト"); //建築物格納Array
 
             foreach (TextBox t in 建築物テキスト_Array){ t.MouseUp += new MouseEventHandler(建築物テキスト_MouseUp); } //マウスアップ時
 
@@ -223,7 +223,7 @@ namespace 空気環境測定管理ソフト
             foreach (TextBox t in 建築物テキスト_Array) { t.DragOver += new DragEventHandler(建築物テキスト_DragOver); } //ドラッグアンドドロップ時発生
 
             //検索_建築物イベントハンドラ
-            検索_建築物_Array = (ComboBox[])拡張.コントロールArray取得(this, ""); //検索_建築物格納Array
+            検索_建築物_Array = (ComboBox[])拡張.コントロールArray取得(this, "検索_建築物"); //検索_建築物格納Array
 
             foreach (ComboBox t in 検索_建築物_Array) { t.MouseUp += new MouseEventHandler(検索_建築物_MouseUp); } //マウスアップ時
 

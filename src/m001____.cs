@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Data.OleDb;
 using Microsoft.Win32;
-using RM = RprtCtrl.RpMng;
-using RprtCtrl;
 
 namespace 空気環境測定管理ソフト
 {

@@ -1,0 +1,4 @@
+CREATE TABLE 測定値テーブル (
+  コードNo TEXT,
+  タイムスタンプ TEXT
+);

@@ -1,0 +1,10 @@
+CREATE TABLE アクセス氏名テーブル (
+  auto_inc INTEGER PRIMARY KEY AUTOINCREMENT,
+  自動番号 TEXT,
+  ユーザー名 TEXT,
+  テーブル名称 TEXT,
+  コードNo TEXT,
+  操作モード TEXT,
+  アクセス時刻 TEXT,
+  最終空白 TEXT
+);

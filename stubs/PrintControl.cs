@@ -1,0 +1,49 @@
+// 代替：Musashi.RprtNET.PrintControl（帳票レイアウトの印刷部品）
+// Stands in for the report-layout renderer, which is not available here. It cannot read the
+// vendor's layout files, so OpenFile only starts an empty page; each item name gets a line of
+// its own, top to bottom, in the order the names are first used on that page. GetRectangle
+// returns that line, and PrintPage draws every text set so far at its line.
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Musashi.RprtNET
+{
+    public class PrintControl
+    {
+        private const float 左 = 50, 上 = 50, 幅 = 700, 行高 = 14;
+
+        private List<string> 項目名 = new List<string>();
+        private Dictionary<string, string> 文字 = new Dictionary<string, string>();
+
+        public void OpenFile(string path)
+        {
+            項目名.Clear();
+            文字.Clear();
+        }
+
+        public void SetText(string name, string text)
+        {
+            行番号(name);
+            文字[name] = text;
+        }
+
+        public RectangleF GetRectangle(Graphics g, string name)
+        {
+            return new RectangleF(左, 上 + 行番号(name) * 行高, 幅, 行高);
+        }
+
+        public void PrintPage(Graphics g)
+        {
+            foreach (KeyValuePair<string, string> 項目 in 文字)
+            {
+                g.DrawString(項目.Value ?? "", SystemFonts.DefaultFont, Brushes.Black, GetRectangle(g, 項目.Key));
+            }
+        }
+
+        private int 行番号(string name)
+        {
+            if (!項目名.Contains(name)) 項目名.Add(name);
+            return 項目名.IndexOf(name);
+        }
+    }
+}
