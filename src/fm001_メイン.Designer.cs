@@ -1554,7 +1554,7 @@ namespace 空気環境測定管理ソフト
             this.表紙1_1.Location = new System.Drawing.Point(130, 100);
             this.表紙1_1.Name = "表紙1_1";
             this.表紙1_1.Size = new System.Drawing.Size(300, 19);
-            this.表紙1_1.TabIndex = 表紙1最小_TabIndex10 + 0;
+            this.表紙1_1.TabIndex = 表紙1最小_TabIndex10;
             // 
             // label6
             // 
@@ -1743,7 +1743,7 @@ namespace 空気環境測定管理ソフト
             this.概評1_1.Location = new System.Drawing.Point(90, 40);
             this.概評1_1.Name = "概評1_1";
             this.概評1_1.Size = new System.Drawing.Size(300, 19);
-            this.概評1_1.TabIndex = 概評1最小_TabIndex10 + 0;
+            this.概評1_1.TabIndex = 概評1最小_TabIndex10;
             // 
             // label15
             // 
@@ -3068,7 +3068,6 @@ namespace 空気環境測定管理ソフト
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.menuStrip1);
-            this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.KeyPreview = true;
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "fm001_メイン";

@@ -50,6 +50,7 @@ namespace 空気環境測定管理ソフト
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fm040_マーカー_KeyDown);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fm040_マーカー_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.fm040_マーカー_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.fm040_マーカー_MouseUp);
             this.ResumeLayout(false);
 
         }

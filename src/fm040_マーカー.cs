@@ -17,6 +17,7 @@ namespace 空気環境測定管理ソフト
         private Pen 描画Pen = new Pen(Color.Red, 3);
         private Pen 消去Pen;
         private Point 前回Point = Point.Empty;
+        private bool 同時押し = false;       // マウス左ボタン＋右ボタンが同時に押された
 
         public fm040_マーカー()
         {
@@ -27,6 +28,9 @@ namespace 空気環境測定管理ソフト
         //===========================================================================================================
         private void fm040_マーカー_Load(object sender, EventArgs e)
         {
+            // 閉じた確認メッセージの跡を下のフォームに描き直させてから写し取る
+            Application.DoEvents();
+
             Rectangle 画面 = Screen.PrimaryScreen.Bounds;
 
             画面Bitmap = new Bitmap(画面.Width, 画面.Height);
@@ -61,13 +65,22 @@ namespace 空気環境測定管理ソフト
 
         private void fm040_マーカー_MouseDown(object sender, MouseEventArgs e)
         {
-            // マウス左ボタン＋右ボタンの同時押しで終了
+            // マウス左ボタン＋右ボタンの同時押しで終了（ボタンを離した時に閉じる）
             if (Control.MouseButtons == (MouseButtons.Left | MouseButtons.Right))
             {
-                Close();
+                同時押し = true;
                 return;
             }
             前回Point = e.Location;
+        }
+
+        private void fm040_マーカー_MouseUp(object sender, MouseEventArgs e)
+        {
+            // 離したボタンが下のフォームに届かないよう、両方離してから閉じる
+            if (同時押し && Control.MouseButtons == MouseButtons.None)
+            {
+                Close();
+            }
         }
 
         private void fm040_マーカー_MouseMove(object sender, MouseEventArgs e)
