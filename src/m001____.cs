@@ -603,12 +603,13 @@ namespace 空気環境測定管理ソフト
 			Application.DoEvents();
 
 			// A new password window is created on every call, and it blocks until it is closed.
+			ログインパスワード = "";                 //前回の入力が残ると、閉じて取り消しても一致してしまう
 			fm648 = new fm648_ログインパスワード();
 
 			fm648.ShowDialog();
 
-			// The check runs after the modal dialog returns, so it compares whatever ログインパスワード
-			// holds at that moment against adminパスワード.
+			// The check runs after the modal dialog returns, so it compares what was entered this time
+			// (empty when the dialog was closed without OK) against adminパスワード.
 			if (adminパスワード == ログインパスワード)
 			{
 				ログインユーザー登録画面();
