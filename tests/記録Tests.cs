@@ -192,12 +192,41 @@ namespace 空気環境測定管理ソフト.Tests
     public class 記録保存Tests
     {
         [Fact]
+        public void 新規作成は確認でOKのときだけ全タブと全頁の入力を消す()
+        {
+            var メイン = 画面.起動();
+            メイン.報告書_測定年.Text = "2024";
+            メイン.表紙1_2.Text = "依頼者";
+            メイン.概評_天候.Text = "晴れ";
+            メイン.概評1_17.Text = "特記事項";
+            メイン.乾球2_Array[0].Text = "25";
+            記録操作.全頁に入力(メイン);
+            string[] 入力 = 記録操作.全頁の表示(メイン);
+            メイン.tabControl1.SelectedIndex = 3;
+
+            画面.質問の答え = DialogResult.Cancel;
+            画面.クリック(メイン, "新規作成toolStripButton");
+            Assert.Equal(new[] { "2024", "依頼者", "晴れ", "特記事項", "25" },
+                new[] { メイン.報告書_測定年.Text, メイン.表紙1_2.Text, メイン.概評_天候.Text, メイン.概評1_17.Text, メイン.乾球2_Array[0].Text });
+            Assert.Equal(入力, 記録操作.全頁の表示(メイン));
+
+            画面.質問の答え = DialogResult.OK;
+            画面.クリック(メイン, "新規作成ToolStripMenuItem");
+            Assert.Equal(1, メイン.tabControl1.SelectedIndex);
+            Assert.Equal(new[] { "", "", "", "", "" },
+                new[] { メイン.報告書_測定年.Text, メイン.表紙1_2.Text, メイン.概評_天候.Text, メイン.概評1_17.Text, メイン.乾球2_Array[0].Text });
+            Assert.Empty(記録操作.全頁の表示(メイン).Where(t => !t.EndsWith("=")));
+            メイン.Close();
+        }
+
+        [Fact]
         public void コードNoを取得して保存した記録を開くで読み戻す()
         {
             var メイン = 画面.起動();
             メイン.報告書_測定年.Text = "2024";
             メイン.報告書_測定月.Text = "03";
             for (int i = 0; i < 6; i++) メイン.表紙1_Array[i].Text = "表紙" + (i + 1);
+            メイン.dTP測定年月日.Value = new DateTime(2024, 3, 15);
             メイン.概評_天候.Text = "晴れ";
             メイン.概評1_2.Text = "測定 太郎";
             メイン.概評1_17.Text = "特記事項";
@@ -223,8 +252,9 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.Equal(new[] { コード, "編集モード" }, new[] { メイン.コードNo.Text, メイン.報告書_操作モード.Text });
             Assert.Equal(new[] { "2024", "03", "表紙1", "表紙2", "表紙3", "表紙4", "表紙5", "保存で変更" },
                 new[] { メイン.報告書_測定年.Text, メイン.報告書_測定月.Text }.Concat(メイン.表紙1_Array.Select(t => t.Text)));
-            Assert.Equal(new[] { "晴れ", "測定 太郎", "特記事項", "17.5", "騒音備考" },
-                new[] { メイン.概評_天候.Text, メイン.概評1_2.Text, メイン.概評1_17.Text, メイン.概評_温度最低値.Text, メイン.概評1_30.Text });
+            Assert.Equal(new[] { "2024/03/15", "金", "晴れ", "測定 太郎", "特記事項", "17.5", "騒音備考" },
+                new[] { メイン.dTP測定年月日.Value.ToString("yyyy/MM/dd"), メイン.概評_曜日.Text, メイン.概評_天候.Text, メイン.概評1_2.Text,
+                        メイン.概評1_17.Text, メイン.概評_温度最低値.Text, メイン.概評1_30.Text });
             Assert.Equal("25", メイン.乾球2_Array[0].Text);
             Assert.Equal(入力.Select(s => s.Replace("10/時1_Array/23=9", "10/時1_Array/23=09").Replace("10/分1_Array/23=5", "10/分1_Array/23=05")),
                 記録操作.全頁の表示(メイン));
@@ -233,7 +263,7 @@ namespace 空気環境測定管理ソフト.Tests
         }
 
         [Fact]
-        public void 読取モードで開いた記録とコードNoのない記録は保存されない()
+        public void 読取モードで開いた記録とコードNoのない記録は保存されずデータ同期で読み直す()
         {
             var メイン = 画面.起動();
             メイン.表紙1_2.Text = "元の依頼者";
@@ -242,7 +272,10 @@ namespace 空気環境測定管理ソフト.Tests
 
             メイン.表紙1_2.Text = "コードなし";
             画面.クリック(メイン, "保存toolStripButton");
+            画面.クリック(メイン, "データ同期toolStripButton");
             Assert.Contains(画面.メッセージ, m => m.Contains("データの保存はできません。"));
+            Assert.Contains(画面.メッセージ, m => m.Contains("操作モードが読取モードではありません。"));
+            Assert.Equal("コードなし", メイン.表紙1_2.Text);
 
             記録操作.開く(メイン, コード, "読取読込みToolStripMenuItem");
             Assert.Equal(new[] { "元の依頼者", "読取モード" }, new[] { メイン.表紙1_2.Text, メイン.報告書_操作モード.Text });
@@ -251,7 +284,8 @@ namespace 空気環境測定管理ソフト.Tests
             画面.クリック(メイン, "保存toolStripButton");
             Assert.Contains(画面.メッセージ, m => m.Contains("操作モードが『読取』です。"));
 
-            記録操作.開く(メイン, コード);
+            画面.質問の答え = DialogResult.Yes;
+            画面.クリック(メイン, "データ同期toolStripButton");
             Assert.Equal("元の依頼者", メイン.表紙1_2.Text);
             メイン.Close();
         }
@@ -293,6 +327,58 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.True(メイン.報告書_提出チェック.Checked);
             Assert.False(メイン.表紙1_2.Enabled);
             Assert.Contains(画面.メッセージ, m => m.Contains("測定データの集計処理はできません。"));
+
+            画面.実行(メイン.報告書_提出チェック, "OnClick", EventArgs.Empty);
+            Assert.Contains(画面.メッセージ, m => m.Contains("報告書提出済み処理を解除しました。"));
+            Assert.True(メイン.表紙1_2.Enabled);
+            メイン.Close();
+        }
+    }
+
+    public class 記録開くTests
+    {
+        [Fact]
+        public void 開くの一覧は検索で絞り込みパスワードを確かめて記録を削除する()
+        {
+            var メイン = 画面.起動();
+            メイン.概評_天候.Text = "雨";
+            string 雨の日 = 記録操作.コードNo取得(メイン);
+            画面.クリック(メイン, "新規作成toolStripButton");
+            メイン.概評_天候.Text = "晴れ";
+            string 晴れの日 = 記録操作.コードNo取得(メイン);
+            画面.クリック(メイン, "新規作成toolStripButton");
+
+            int 検索後の行数 = -1;
+            string 検索後のコード = null;
+            string[] 残り = null;
+            画面.他のフォーム = f =>
+            {
+                if (残り != null || !(f is fm010_開く)) return;
+                残り = new string[0];
+                // Run from the dialog's own message loop, so the message boxes it shows get answered.
+                f.BeginInvoke((Action)(() =>
+                {
+                    var 一覧 = 画面.欄<DataGridView>(f, "dataGridView1");
+                    画面.欄<ComboBox>(f, "検索_天候").Text = "雨";
+                    画面.欄<Button>(f, "btn検索実行").PerformClick();
+                    検索後の行数 = 一覧.Rows.Count;
+                    検索後のコード = 画面.欄<TextBox>(f, "コードNo").Text;
+                    画面.欄<TextBox>(f, "パスワード").Text = "違う";
+                    画面.欄<Button>(f, "btn登録削除").PerformClick();
+                    画面.欄<TextBox>(f, "パスワード").Text = "pass";
+                    画面.質問の答え = DialogResult.Yes;
+                    画面.欄<Button>(f, "btn登録削除").PerformClick();
+                    残り = 一覧.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["コードNo"].Value)).ToArray();
+                    f.Close();
+                }));
+            };
+            画面.クリック(メイン, "開くtoolStripButton");
+            画面.他のフォーム = null;
+
+            Assert.Equal(1, 検索後の行数);
+            Assert.Equal(雨の日, 検索後のコード);
+            Assert.Contains(画面.メッセージ, m => m.Contains("パスワードを\n\r間違えています。"));
+            Assert.Equal(new[] { 晴れの日 }, 残り);
             メイン.Close();
         }
     }
@@ -306,6 +392,7 @@ namespace 空気環境測定管理ソフト.Tests
             string フォルダ = 記録操作.新しいフォルダ();
             メイン.報告書_測定年.Text = "2024";
             メイン.表紙1_3.Text = "ビル,\"本館\"";
+            メイン.dTP測定年月日.Value = new DateTime(2024, 3, 15);
             メイン.概評_天候.Text = "曇り";
             メイン.概評1_4.Text = "温度備考";
             メイン.概評_ホルムアルデヒド最高値.Text = "0.05";
@@ -326,8 +413,9 @@ namespace 空気環境測定管理ソフト.Tests
             画面.他のフォーム = null;
 
             Assert.DoesNotContain(画面.メッセージ, m => m.Contains("エラー"));
-            Assert.Equal(new[] { "2024", "ビル,\"本館\"", "曇り", "温度備考", "0.05", "記述" },
-                new[] { メイン.報告書_測定年.Text, メイン.表紙1_3.Text, メイン.概評_天候.Text, メイン.概評1_4.Text, メイン.概評_ホルムアルデヒド最高値.Text, メイン.概評1_26.Text });
+            Assert.Equal(new[] { "2024", "ビル,\"本館\"", "2024/03/15", "金", "曇り", "温度備考", "0.05", "記述" },
+                new[] { メイン.報告書_測定年.Text, メイン.表紙1_3.Text, メイン.dTP測定年月日.Value.ToString("yyyy/MM/dd"), メイン.概評_曜日.Text,
+                        メイン.概評_天候.Text, メイン.概評1_4.Text, メイン.概評_ホルムアルデヒド最高値.Text, メイン.概評1_26.Text });
             Assert.Equal(入力, 記録操作.全頁の表示(メイン));
             メイン.Close();
         }
