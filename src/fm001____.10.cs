@@ -33,7 +33,6 @@ namespace 空気環境測定管理ソフト
 		}
 		private void 概評タブ初期化()
 		{
-			コードNo.Text = "";
 			概評1_1.Text = "";
 			dTP測定年月日.Text = "";
 			概評_曜日.Text = "";
@@ -141,13 +140,6 @@ namespace 空気環境測定管理ソフト
 			// Runs the formaldehyde standard-value check again after the summary fields are
 			// emptied.
 			ホルムアルデヒド基準値判定();
-
-			報告書_コードNo.Text = "";
-			報告書_操作モード.Text = "";
-			概評_コードNo.Text = "";
-			概評_操作モード.Text = "";
-			入力表_コードNo.Text = "";
-			入力表_操作モード.Text = "";
 		}
 		private void 入力表タブ初期化()
 		{

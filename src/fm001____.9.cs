@@ -433,6 +433,14 @@ namespace 空気環境測定管理ソフト
 
             表紙タブ初期化();
             概評タブ初期化();
+            // The record's code and mode go with a new report only; 概評クリア keeps them.
+            コードNo.Text = "";
+            報告書_コードNo.Text = "";
+            報告書_操作モード.Text = "";
+            概評_コードNo.Text = "";
+            概評_操作モード.Text = "";
+            入力表_コードNo.Text = "";
+            入力表_操作モード.Text = "";
             入力表タブ初期化();
             空気線図計算表タブ初期化();
             // The weekday setting runs after the tab resets, so it is applied to the freshly

@@ -335,6 +335,34 @@ namespace 空気環境測定管理ソフト.Tests
         }
     }
 
+    public class 記録クリアTests
+    {
+        [Fact]
+        public void 表紙クリアと概評クリアは項目だけを消し記録はそのまま保存できる()
+        {
+            var メイン = 画面.起動();
+            メイン.報告書_測定年.Text = "2024";
+            メイン.表紙1_2.Text = "依頼者";
+            メイン.概評_天候.Text = "晴れ";
+            メイン.概評1_17.Text = "特記事項";
+            メイン.測定場所1_Array[0].Text = "会議室";
+            string コード = 記録操作.コードNo取得(メイン);
+
+            画面.質問の答え = DialogResult.Yes;
+            画面.クリック(メイン, "表紙クリアToolStripMenuItem");
+            画面.クリック(メイン, "概評クリアToolStripMenuItem");
+            Assert.Equal(new[] { "", "", "", "" }, new[] { メイン.報告書_測定年.Text, メイン.表紙1_2.Text, メイン.概評_天候.Text, メイン.概評1_17.Text });
+            Assert.Equal(new[] { コード, コード, "編集モード" }, new[] { メイン.コードNo.Text, メイン.概評_コードNo.Text, メイン.概評_操作モード.Text });
+
+            画面.クリック(メイン, "保存toolStripButton");
+            Assert.DoesNotContain(画面.メッセージ, m => m.Contains("保存はできません"));
+            画面.クリック(メイン, "新規作成toolStripButton");
+            記録操作.開く(メイン, コード);
+            Assert.Equal(new[] { "", "", "会議室" }, new[] { メイン.表紙1_2.Text, メイン.概評1_17.Text, メイン.測定場所1_Array[0].Text });
+            メイン.Close();
+        }
+    }
+
     public class 記録開くTests
     {
         [Fact]
