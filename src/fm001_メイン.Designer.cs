@@ -2964,6 +2964,11 @@ namespace 空気環境測定管理ソフト
                     {
                         入力欄.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
                     }
+                    // 行 21～24 の在室人員・喫煙人員・気流・照度・騒音は入力できない欄（WhiteSmoke）
+                    if (i >= 20 && (j == 3 || j == 4 || j == 8 || j == 13 || j == 14))
+                    {
+                        入力欄.BackColor = System.Drawing.Color.WhiteSmoke;
+                    }
                     this.tabPage3.Controls.Add(入力欄);
                 }
             }

@@ -423,6 +423,55 @@ namespace 空気環境測定管理ソフト.Tests
         }
     }
 
+    public class 入力表ドラッグTests
+    {
+        static readonly string[] 列 = { "測定場所1", "時1", "分1", "在室人員1", "喫煙人員1", "乾球1", "湿球1", "相対湿度1", "気流1", "二酸化炭素測定値1", "一酸化炭素測定値1", "浮遊粉塵量測定値1", "ホルムアルデヒド1", "照度1", "騒音1", "備考1" };
+
+        /// <summary>Presses the mouse on one box and drops its text on another, as a drag with Shift (move) or Ctrl (copy) ends.</summary>
+        static void ドラッグ(fm001_メイン メイン, int 列番号, int 元, int 先, DragDropEffects 効果)
+        {
+            TextBox 元欄 = 入力表操作.行の欄(メイン, 元)[列番号];
+            画面.実行(メイン, 列[列番号] + "_MouseDown", 元欄, 入力表操作.左);
+            var データ = new DataObject(DataFormats.UnicodeText, 元欄.Text);
+            画面.実行(メイン, 列[列番号] + "_DragDrop", 入力表操作.行の欄(メイン, 先)[列番号],
+                new DragEventArgs(データ, 0, 0, 0, DragDropEffects.Copy | DragDropEffects.Move, 効果));
+        }
+
+        [Fact]
+        public void 値をドラッグで移動とコピーし入っている欄には確認する()
+        {
+            var メイン = 入力表操作.入力表を開く();
+            foreach (TextBox 欄 in 入力表操作.行の欄(メイン, 0))
+            {
+                欄.Focus();
+                欄.Text = (20 - 欄.TabIndex % 16).ToString();
+                Application.DoEvents();
+            }
+            メイン.測定場所1_Array[10].Focus();
+            Application.DoEvents();
+            string 元 = 入力表操作.行(メイン, 0);
+
+            for (int k = 0; k < 列.Length; k++) ドラッグ(メイン, k, 0, 2, DragDropEffects.Move);
+            Assert.Equal(new string('|', 15), 入力表操作.行(メイン, 0));
+            Assert.Equal(元, 入力表操作.行(メイン, 2));
+
+            for (int k = 0; k < 列.Length; k++) ドラッグ(メイン, k, 2, 4, DragDropEffects.Copy);
+            Assert.Equal(入力表操作.行(メイン, 2), 入力表操作.行(メイン, 4));
+
+            メイン.乾球1_Array[5].Text = "30";
+            画面.質問の答え = DialogResult.Cancel;
+            ドラッグ(メイン, 5, 2, 5, DragDropEffects.Move);
+            Assert.Equal("30", メイン.乾球1_Array[5].Text);
+            Assert.Equal("6.0", メイン.乾球1_Array[2].Text);
+            画面.質問の答え = DialogResult.OK;
+            ドラッグ(メイン, 5, 2, 5, DragDropEffects.Move);
+            Assert.Contains(画面.メッセージ, m => m.Contains("ドロップする箇所にデータがあります"));
+            Assert.Equal("6.0", メイン.乾球1_Array[5].Text);
+            Assert.Equal("", メイン.乾球1_Array[2].Text);
+            メイン.Close();
+        }
+    }
+
     public class 入力表アンドゥTests
     {
         [Fact]
@@ -461,9 +510,15 @@ namespace 空気環境測定管理ソフト.Tests
     public class 入力表範囲判定Tests
     {
         [Fact]
-        public void 基準を外れた測定値は赤く平均は色付きになる()
+        public void 基準を外れた測定値は赤く平均は色付きになり下の四行は人員等を受け付けない()
         {
             var メイン = 入力表操作.入力表を開く();
+            Assert.Equal(Color.WhiteSmoke, メイン.在室人員1_Array[20].BackColor);
+            Assert.Equal(Color.WhiteSmoke, メイン.騒音1_Array[23].BackColor);
+            メイン.在室人員1_Array[21].Text = "3";
+            メイン.照度1_Array[21].Text = "300";
+            Assert.Equal("", メイン.在室人員1_Array[21].Text);
+            Assert.Equal("", メイン.照度1_Array[21].Text);
             var 二酸化炭素平均 = 画面.欄<TextBox[]>(メイン, "二酸化炭素平均1_Array");
             var 一酸化炭素平均 = 画面.欄<TextBox[]>(メイン, "一酸化炭素平均1_Array");
             var 浮遊粉塵量平均 = 画面.欄<TextBox[]>(メイン, "浮遊粉塵量平均1_Array");
