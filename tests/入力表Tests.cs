@@ -203,6 +203,30 @@ namespace 空気環境測定管理ソフト.Tests
             メイン.Close();
         }
 
+        [Fact]
+        public void 全クリアは十頁すべてを測定場所ごと消して一頁に戻る()
+        {
+            var メイン = 入力表操作.入力表を開く();
+            for (int p = 1; p <= 10; p++)
+            {
+                入力表操作.頁を選ぶ(メイン, p);
+                入力表操作.頁を埋める(メイン, p);
+            }
+            var 空 = Enumerable.Repeat(new string('|', 15), 24).Concat(Enumerable.Repeat("||", 12)).ToArray();
+            入力表操作.頁を選ぶ(メイン, 4);
+            画面.質問の答え = DialogResult.Yes;
+
+            画面.クリック(メイン, "入力表全クリアToolStripMenuItem");
+
+            Assert.Equal("1", 画面.欄<Label>(メイン, "入力表1_頁表示").Text);
+            for (int p = 1; p <= 10; p++)
+            {
+                入力表操作.頁を選ぶ(メイン, p);
+                Assert.Equal(空, 入力表操作.頁の内容(メイン));
+            }
+            メイン.Close();
+        }
+
         [Theory]
         [InlineData(1)]
         [InlineData(2)]
@@ -347,6 +371,38 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.Equal("", 入力表操作.行(メイン, 2).Replace("|", ""));
             メイン.Close();
         }
+        [Fact]
+        public void 表の端では矢印を押しても値だけ入り動かない()
+        {
+            var メイン = 入力表操作.入力表を開く();
+            画面.実行(メイン, "時1_MouseDoubleClick", メイン.時1_Array[0], 入力表操作.左);
+            var 数値入力 = 画面.欄<fm020_数値入力>(メイン, "fm020");
+
+            打つ(数値入力, "8");
+            入力表操作.ボタン(数値入力, "btnひとつ上");
+            打つ(数値入力, "9");
+            入力表操作.ボタン(数値入力, "btnひとつ前");
+            Assert.Equal("9", メイン.時1_Array[0].Text);
+            Assert.Equal("時", 画面.欄<Control>(数値入力, "選択欄表示").Text);
+            Assert.Equal("  １回目測定", 数値入力.Text);
+
+            画面.実行(メイン, "騒音1_MouseDoubleClick", メイン.騒音1_Array[19], 入力表操作.左);
+            打つ(数値入力, "40");
+            入力表操作.ボタン(数値入力, "btnひとつ後");
+            Assert.Equal("40", メイン.騒音1_Array[19].Text);
+            Assert.Equal("騒音", 画面.欄<Control>(数値入力, "選択欄表示").Text);
+
+            画面.実行(メイン, "二酸化炭素測定値1_MouseDoubleClick", メイン.二酸化炭素測定値1_Array[23], 入力表操作.左);
+            打つ(数値入力, "5");
+            入力表操作.ボタン(数値入力, "クリアー");
+            打つ(数値入力, "78");
+            入力表操作.ボタン(数値入力, "削除");
+            入力表操作.ボタン(数値入力, "btnひとつ下");
+            Assert.Equal("7", メイン.二酸化炭素測定値1_Array[23].Text);
+            Assert.Equal("二酸化炭素", 画面.欄<Control>(数値入力, "選択欄表示").Text);
+            Assert.Equal("  ２回目測定", 数値入力.Text);
+            メイン.Close();
+        }
     }
 
     public class 入力表行操作Tests
@@ -413,6 +469,17 @@ namespace 空気環境測定管理ソフト.Tests
             入力表操作.行メニュー(メイン, 0, "十行削除1ToolStripMenuItem");
             for (int r = 0; r < 14; r++) Assert.Equal(前[r + 10], 入力表操作.行(メイン, r));
             for (int r = 14; r < 24; r++) Assert.Equal(空行, 入力表操作.行(メイン, r));
+
+            // Near the bottom the block is cut short at the last row.
+            入力表操作.頁を埋める(メイン, 2);
+            前 = 入力表操作.頁の内容(メイン);
+            入力表操作.行メニュー(メイン, 0, "十行コピー1ToolStripMenuItem");
+            入力表操作.行メニュー(メイン, 16, "十行貼付け1ToolStripMenuItem");
+            for (int r = 16; r < 20; r++) Assert.Equal(前[r - 16], 入力表操作.行(メイン, r));
+            for (int r = 20; r < 24; r++) Assert.Equal(メイン.測定場所1_Array[r - 16].Text, メイン.測定場所1_Array[r].Text);
+            入力表操作.行メニュー(メイン, 18, "十行削除1ToolStripMenuItem");
+            Assert.Equal(前[1], 入力表操作.行(メイン, 17));
+            for (int r = 18; r < 24; r++) Assert.Equal(空行, 入力表操作.行(メイン, r));
 
             前 = 入力表操作.頁の内容(メイン);
             画面.質問の答え = DialogResult.No;
