@@ -537,6 +537,15 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.Equal("", メイン.乾球1_Array[2].Text);
             メイン.Close();
         }
+        [Fact]
+        public void 空気線図計算表の行見出しへの転送は試用モードでは受け付けない()
+        {
+            var メイン = 入力表操作.入力表を開く();
+
+            Assert.All(画面.欄<Label[]>(メイン, "行1_Array"), 行 => Assert.True(行.Enabled));
+            Assert.All(画面.欄<Label[]>(メイン, "行2_Array"), 行 => Assert.False(行.Enabled));
+            メイン.Close();
+        }
     }
 
     public class 入力表アンドゥTests
@@ -567,6 +576,13 @@ namespace 空気環境測定管理ソフト.Tests
             画面.クリック(メイン, "リドゥtoolStripButton");
             Assert.Equal("廊下", メイン.測定場所1_Array[1].Text);
             Assert.False(リドゥ.Enabled);
+
+            画面.クリック(メイン, "アンドゥtoolStripButton");
+            メイン.気流1_Array[0].Text = "0.3";
+            Assert.False(リドゥ.Enabled);
+            画面.クリック(メイン, "アンドゥtoolStripButton");
+            Assert.Equal("", メイン.気流1_Array[0].Text);
+            Assert.Equal("22", メイン.乾球1_Array[0].Text);
 
             入力表操作.頁を選ぶ(メイン, 2);
             Assert.False(アンドゥ.Enabled);
