@@ -227,6 +227,7 @@ namespace 空気環境測定管理ソフト.Tests
             メイン.Close();
         }
 
+        // 入力表1挿入 and 入力表1削除 have a branch of their own for each page number.
         [Theory]
         [InlineData(1)]
         [InlineData(2)]
@@ -333,6 +334,7 @@ namespace 空気環境測定管理ソフト.Tests
 
             入力表操作.頁を選ぶ(メイン, 2);
             Assert.True(数値入力.IsDisposed);
+            Assert.DoesNotContain(画面.メッセージ, m => m.Contains("エラー"));
             メイン.Close();
         }
 
@@ -401,6 +403,21 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.Equal("7", メイン.二酸化炭素測定値1_Array[23].Text);
             Assert.Equal("二酸化炭素", 画面.欄<Control>(数値入力, "選択欄表示").Text);
             Assert.Equal("  ２回目測定", 数値入力.Text);
+            メイン.Close();
+        }
+        [Fact]
+        public void その他設定で変えた半透明度で数値入力フォームが開く()
+        {
+            var メイン = 入力表操作.入力表を開く();
+            画面.クリック(メイン, "その他ToolStripMenuItem");
+            var 設定 = 画面.欄<Form>(メイン, "fm115");
+            画面.欄<NumericUpDown>(設定, "半透明度").Value = 60;
+            入力表操作.ボタン(設定, "btm数値入力半透明度変更");
+            設定.Close();
+
+            画面.実行(メイン, "照度1_MouseDoubleClick", メイン.照度1_Array[0], 入力表操作.左);
+
+            Assert.Equal(0.6, 画面.欄<fm020_数値入力>(メイン, "fm020").Opacity, 2);
             メイン.Close();
         }
     }
