@@ -61,12 +61,16 @@ namespace 空気環境測定管理ソフト.Tests
         }
 
         /// <summary>Types a number of its own into every box of the page on screen.</summary>
+        /// <remarks>The three averaged columns get numbers only in the first and last pair of rows;
+        /// elsewhere a letter in front keeps the average (and the Font it makes each time) out of
+        /// it, since libgdiplus under Mono can crash when many of those Fonts are finalized.</remarks>
         public static string[] 頁を埋める(fm001_メイン メイン, int 印)
         {
             for (int r = 0; r < 24; r++)
             {
                 TextBox[] 欄 = 行の欄(メイン, r);
-                for (int c = 0; c < 欄.Length; c++) 欄[c].Text = (印 * 1000 + r * 20 + c).ToString();
+                for (int c = 0; c < 欄.Length; c++)
+                    欄[c].Text = (c >= 9 && c <= 11 && r >= 2 && r < 22 ? "m" : "") + (印 * 1000 + r * 20 + c);
             }
             return 頁の内容(メイン);
         }
