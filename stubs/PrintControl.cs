@@ -36,7 +36,9 @@ namespace Musashi.RprtNET
         {
             foreach (KeyValuePair<string, string> 項目 in 文字)
             {
-                g.DrawString(項目.Value ?? "", SystemFonts.DefaultFont, Brushes.Black, GetRectangle(g, 項目.Key));
+                // Drawn at the line's corner, not into its rectangle: Mono's printer graphics keep the
+                // clip of a rectangle draw, so every later field on the printed page would be lost.
+                g.DrawString(項目.Value ?? "", SystemFonts.DefaultFont, Brushes.Black, GetRectangle(g, 項目.Key).Location);
             }
         }
 
