@@ -84,7 +84,7 @@ namespace 空気環境測定管理ソフト.Tests
         {
             string pdf = Path.ChangeExtension(ps, ".pdf"), txt = Path.ChangeExtension(ps, ".txt");
             外部("ps2pdf", "\"" + ps + "\" \"" + pdf + "\"");
-            外部("pdftotext", "\"" + pdf + "\" \"" + txt + "\"");
+            外部("pdftotext", "-raw \"" + pdf + "\" \"" + txt + "\"");
             return File.ReadAllText(txt);
         }
 
@@ -112,6 +112,9 @@ namespace 空気環境測定管理ソフト.Tests
                 f.Close();
             };
         }
+
+        /// <summary>「（　試　用　版　）」 as read back: the text tool gives its full-width spaces as plain ones.</summary>
+        public const string 試用版 = "（ 試 用 版 ）";
 
         public static void エラーなし()
         {
@@ -249,6 +252,61 @@ namespace 空気環境測定管理ソフト.Tests
 
             Assert.Equal(頁数, 頁.Length);
             Assert.Equal(頁数 == 0, 画面.メッセージ.Any(m => m.Contains("試用モードではプレビュー印刷はできません。")));
+            メイン.Close();
+        }
+    }
+}
+
+namespace 空気環境測定管理ソフト.Tests
+{
+    public class 印刷一覧Tests
+    {
+        [Fact]
+        public void 開く一覧の印刷は保存した記録を試用版として刷る()
+        {
+            var メイン = 画面.起動();
+            メイン.概評1_1.Text = "保存したビル";
+            // A code number makes the record and saves it.
+            メイン.tabControl1.SelectedIndex = 0;
+            Application.DoEvents();
+            画面.欄<Button>(メイン, "btnコードNo").PerformClick();
+
+            string[] 頁 = 印刷結果.頁(() => 画面.クリック(メイン, "開くtoolStripButton"), f => f is fm012_開く一覧印刷, null, f =>
+            {
+                if (!(f is fm010_開く)) return;
+                画面.欄<ToolStripItem>(f, "印刷プレビューデータリストToolStripMenuItem").PerformClick();
+                f.Close();
+            });
+
+            Assert.Single(頁);
+            Assert.Contains("保存したビル", 頁[0]);
+            Assert.Contains(印刷結果.試用版, 頁[0]);
+            印刷結果.エラーなし();
+            メイン.Close();
+        }
+
+        [Theory]
+        [InlineData("建築物登録ToolStripMenuItem", "fm100_建築物登録", "建築物テキスト_2", "fm102_建築物登録印刷")]
+        [InlineData("測定機器登録ToolStripMenuItem", "fm110_測定機器登録", "測定機器テキスト_2", "fm112_測定機器登録印刷")]
+        public void 登録簿の一覧印刷は登録した行を試用版として刷る(string 開く, string 登録簿, string 名前欄, string 印刷フォーム)
+        {
+            var メイン = 画面.起動();
+            画面.質問の答え = DialogResult.Yes;
+
+            string[] 頁 = 印刷結果.頁(() => 画面.クリック(メイン, 開く), f => f.GetType().Name == 印刷フォーム, null, f =>
+            {
+                if (f.GetType().Name != 登録簿) return;
+                画面.欄<ToolStripItem>(f, "新規作成ToolStripMenuItem").PerformClick();
+                画面.欄<TextBox>(f, 名前欄).Text = "一覧に載る名前";
+                画面.欄<ToolStripItem>(f, "登録更新ToolStripMenuItem").PerformClick();
+                画面.欄<ToolStripItem>(f, "印刷プレビューリスト一覧ToolStripMenuItem").PerformClick();
+                f.Close();
+            });
+
+            Assert.Single(頁);
+            Assert.Contains("一覧に載る名前", 頁[0]);
+            Assert.Contains(印刷結果.試用版, 頁[0]);
+            印刷結果.エラーなし();
             メイン.Close();
         }
     }
