@@ -221,6 +221,7 @@ namespace 空気環境測定管理ソフト
                 System.Int16 c;
                 for (c = 0; c < cp; c++)
                 {
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     printDocument1.Print();
                 }
             }

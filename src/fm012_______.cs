@@ -312,11 +312,13 @@ namespace 空気環境測定管理ソフト
                         // last page of the range fills all 27 slots rather than using the final
                         // page's remainder. It is restored after Print returns.
                         印刷全行数 = 全枚数 * 一頁行数;
+                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                         印刷全行数 = temp;
                     }
                     else
                     {
+                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                     }
                 }

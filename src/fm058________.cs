@@ -518,6 +518,7 @@ namespace 空気環境測定管理ソフト {
 				for (int i = 0; i < Convert.ToInt16(印刷部数.Text); i++) {
 					印刷頁カウント = System.Convert.ToInt32(表示ページ.Text);
 					印刷枚数 = System.Convert.ToInt32(表示ページ.Text);
+					printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
 					printDocument1.Print();
 				}
 			}
@@ -535,6 +536,7 @@ namespace 空気環境測定管理ソフト {
 					// printing advances 印刷頁カウント.
 					印刷頁カウント = System.Convert.ToInt32(開始頁.Text);
 					印刷枚数 = System.Convert.ToInt32(終了頁.Text);
+					printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
 					printDocument1.Print();
 				}
 			}

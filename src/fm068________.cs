@@ -2043,6 +2043,7 @@ namespace 空気環境測定管理ソフト
                     // last-page branch at once and the job has exactly one page.
                     印刷頁カウント = Convert.ToInt32(表示ページ.Text);
                     印刷枚数 = Convert.ToInt32(表示ページ.Text);
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     printDocument1.Print();
                 }
             }
@@ -2076,6 +2077,7 @@ namespace 空気環境測定管理ソフト
                     // single page would print.
                     印刷頁カウント = Convert.ToInt32(開始頁.Text);
                     印刷枚数 = Convert.ToInt32(終了頁.Text);
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     printDocument1.Print();
                 }
             }

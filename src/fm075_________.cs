@@ -859,6 +859,7 @@ namespace 空気環境測定管理ソフト
                 // printDocument1_PrintPage. A non-numeric count throws into the catch below.
                 for (int i = 0; i < System.Convert.ToInt16(印刷部数.Text); i++)
                 {
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     printDocument1.Print();
                 }
             }

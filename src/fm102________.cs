@@ -364,6 +364,7 @@ namespace 空気環境測定管理ソフト
                     {
                         // printDocument1 runs from 開始頁 until 印刷枚数, which now holds the end page.
                         // The last printed page uses the short-page row count.
+                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                     }
                 }

@@ -384,6 +384,7 @@ namespace 空気環境測定管理ソフト
                     }
                     else
                     {
+                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                     }
                 }

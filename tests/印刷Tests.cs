@@ -32,6 +32,8 @@ namespace 空気環境測定管理ソフト.Tests
             画面.他のフォーム = f =>
             {
                 if (!済み.Add(f)) return;
+                // A file-name prompt of the toolkit means a print went to a status-dialog controller.
+                if (f.GetType().Namespace == typeof(Form).Namespace) { f.Close(); return; }
                 if (!対象(f))
                 {
                     if (途中 != null) f.BeginInvoke(途中, f);
@@ -43,10 +45,8 @@ namespace 空気環境測定管理ソフト.Tests
                 {
                     string ps = Path.Combine(Path.GetTempPath(), "印刷試験" + Guid.NewGuid().ToString("N") + ".ps");
                     PrintDocument 文書 = 画面.欄<PrintDocument>(f, "printDocument1");
-                    // The preview draws first (it would ask for a file name while printing to a
-                    // file); then no status dialog and no prompt for the file name.
+                    // The preview draws first: it would ask for a file name while printing to a file.
                     画面.欄<Control>(f, "printPreviewControl1").Refresh();
-                    文書.PrintController = new StandardPrintController();
                     文書.PrinterSettings.PrintToFile = true;
                     文書.PrinterSettings.PrintFileName = ps;
                     文書.DefaultPageSettings.PaperSize = new PaperSize("試験", 30000, 30000);
@@ -56,6 +56,7 @@ namespace 空気環境測定管理ソフト.Tests
                         // The preview may already have drawn; draw again from the first page.
                         FieldInfo 頁カウント = f.GetType().GetField("印刷頁カウント", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (頁カウント != null) 頁カウント.SetValue(f, 1);
+                        文書.PrintController = new StandardPrintController();
                         文書.Print();
                     }
                     文書.PrinterSettings.PrintToFile = false;
