@@ -41,31 +41,32 @@ namespace 空気環境測定管理ソフト.Tests
                 }
                 f.BeginInvoke((Action)(() =>
                 {
-                try
-                {
-                    string ps = Path.Combine(Path.GetTempPath(), "印刷試験" + Guid.NewGuid().ToString("N") + ".ps");
-                    PrintDocument 文書 = 画面.欄<PrintDocument>(f, "printDocument1");
-                    // The preview draws first: it would ask for a file name while printing to a file.
-                    画面.欄<Control>(f, "printPreviewControl1").Refresh();
-                    文書.PrinterSettings.PrintToFile = true;
-                    文書.PrinterSettings.PrintFileName = ps;
-                    文書.DefaultPageSettings.PaperSize = new PaperSize("試験", 30000, 30000);
-                    if (印刷 != null) 印刷(f);
-                    else
+                    try
                     {
-                        // The preview may already have drawn; draw again from the first page.
-                        FieldInfo 頁カウント = f.GetType().GetField("印刷頁カウント", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (頁カウント != null) 頁カウント.SetValue(f, 1);
-                        文書.PrintController = new StandardPrintController();
-                        文書.Print();
+                        string ps = Path.Combine(Path.GetTempPath(), "印刷試験" + Guid.NewGuid().ToString("N") + ".ps");
+                        PrintDocument 文書 = 画面.欄<PrintDocument>(f, "printDocument1");
+                        // The preview draws first: it would ask for a file name while printing to a file.
+                        画面.欄<Control>(f, "printPreviewControl1").Refresh();
+                        文書.PrinterSettings.PrintToFile = true;
+                        文書.PrinterSettings.PrintFileName = ps;
+                        // The stand-in lines every field up under the last; a tall page keeps them all on it.
+                        文書.DefaultPageSettings.PaperSize = new PaperSize("試験", 30000, 30000);
+                        if (印刷 != null) 印刷(f);
+                        else
+                        {
+                            // The preview may already have drawn; draw again from the first page.
+                            FieldInfo 頁カウント = f.GetType().GetField("印刷頁カウント", BindingFlags.Instance | BindingFlags.NonPublic);
+                            if (頁カウント != null) 頁カウント.SetValue(f, 1);
+                            文書.PrintController = new StandardPrintController();
+                            文書.Print();
+                        }
+                        文書.PrinterSettings.PrintToFile = false;
+                        var 各頁 = File.Exists(ps) ? 文字(ps).Split('\f').ToList() : new List<string>();
+                        while (各頁.Count > 0 && 各頁[各頁.Count - 1].Trim() == "") 各頁.RemoveAt(各頁.Count - 1);
+                        頁 = 各頁.ToArray();
                     }
-                    文書.PrinterSettings.PrintToFile = false;
-                    var 各頁 = File.Exists(ps) ? 文字(ps).Split('\f').ToList() : new List<string>();
-                    while (各頁.Count > 0 && 各頁[各頁.Count - 1].Trim() == "") 各頁.RemoveAt(各頁.Count - 1);
-                    頁 = 各頁.ToArray();
-                }
-                catch (Exception ex) { 失敗 = ex; }
-                f.Close();
+                    catch (Exception ex) { 失敗 = ex; }
+                    f.Close();
                 }));
             };
             開く();
@@ -86,7 +87,9 @@ namespace 空気環境測定管理ソフト.Tests
             string pdf = Path.ChangeExtension(ps, ".pdf"), txt = Path.ChangeExtension(ps, ".txt");
             外部("ps2pdf", "\"" + ps + "\" \"" + pdf + "\"");
             外部("pdftotext", "-raw \"" + pdf + "\" \"" + txt + "\"");
-            return File.ReadAllText(txt);
+            string 読んだ = File.ReadAllText(txt);
+            foreach (string 済 in new[] { ps, pdf, txt }) File.Delete(済);
+            return 読んだ;
         }
 
         static void 外部(string 名前, string 引数)
