@@ -37,6 +37,8 @@ namespace 空気環境測定管理ソフト.Tests
                 応答タイマー.Tick += (s, e) => 応答();
                 応答タイマー.Start();
             }
+            // Forms an earlier test left open would otherwise be answered in this one.
+            foreach (Form 残り in Application.OpenForms.Cast<Form>().ToList()) 残り.Dispose();
             var フォーム = new fm001_メイン();
             // Each start gets empty databases of its own, made from the schema as on a new installation.
             typeof(fm001_メイン).GetField("起動path", BindingFlags.Instance | BindingFlags.NonPublic)

@@ -483,7 +483,8 @@ namespace 空気環境測定管理ソフト.Tests
             string 個人 = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string[] 前 = Directory.Exists(個人) ? Directory.GetFiles(個人, "*.xlsx") : new string[0];
             bool ダイアログ = false;
-            画面.他のフォーム = f => ダイアログ = true;
+            var 前のフォーム = Application.OpenForms.Cast<Form>().ToList();
+            画面.他のフォーム = f => ダイアログ |= !前のフォーム.Contains(f);
 
             画面.クリック(メイン, "XLSX出力測定結果入力表ToolStripMenuItem");
             画面.クリック(メイン, "XLSX出力空気線図計算表ToolStripMenuItem");
