@@ -25,6 +25,7 @@ namespace 空気環境測定管理ソフト.Tests
         public static Action<Form> 他のフォーム;
 
         static Timer 応答タイマー;
+        static HashSet<Form> 前のテストのフォーム = new HashSet<Form>();
 
         public static fm001_メイン 起動()
         {
@@ -33,12 +34,15 @@ namespace 空気環境測定管理ソフト.Tests
             他のフォーム = null;
             if (応答タイマー == null)
             {
+                // The folder dialogs list the temporary folder's entries: start each run with it empty.
+                string 一時 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "空気環境測定テスト");
+                if (System.IO.Directory.Exists(一時)) System.IO.Directory.Delete(一時, true);
                 応答タイマー = new Timer { Interval = 50 };
                 応答タイマー.Tick += (s, e) => 応答();
                 応答タイマー.Start();
             }
-            // Forms an earlier test left open would otherwise be answered in this one.
-            foreach (Form 残り in Application.OpenForms.Cast<Form>().ToList()) 残り.Dispose();
+            // Forms an earlier test left open are not answered in this one.
+            前のテストのフォーム = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var フォーム = new fm001_メイン();
             // Each start gets empty databases of its own, made from the schema as on a new installation.
             typeof(fm001_メイン).GetField("起動path", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -52,7 +56,7 @@ namespace 空気環境測定管理ソフト.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible && !(f is fm700_ログイン画面)) continue;
+                if (前のテストのフォーム.Contains(f) || (!f.Visible && !(f is fm700_ログイン画面))) continue;
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     string 文 = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
