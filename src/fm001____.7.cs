@@ -1408,7 +1408,7 @@ namespace 空気環境測定管理ソフト
 
 					#region 算出方法⑥
 
-					double d72PaP = 0.287 * ((273.5 + double乾球) / (101.325 - dwP / 1000));
+					double d72PaP = 0.287 * ((273.15 + double乾球) / (101.325 - dwP / 1000));
 
 					比容積1_Array[index].Text = d72PaP.ToString("F3");
 

@@ -161,6 +161,9 @@ namespace 空気環境測定管理ソフト
         /// </summary>
         private void 読取読込みToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //新規作成処理へ
+            fm001_メイン.fm001.新規作成処理();
+
             // This method also sets all three mode labels to 読取モード in its finally block, even if
             // the update fails.
             アクセス操作モードを読取りにする();

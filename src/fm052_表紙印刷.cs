@@ -100,8 +100,10 @@ namespace 空気環境測定管理ソフト
             try
             {
                 for (int i = 0; i < Convert.ToInt16(印刷部数.Text); i++)
+                {
                     printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     printDocument1.Print();
+                }
             }
             catch (Exception)
             {

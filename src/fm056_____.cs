@@ -180,5 +180,82 @@ CallingConvention = CallingConvention.StdCall)]
                 System.Windows.Forms.MessageBox.Show("印刷プレビュー処理における印刷データがありません。", "印刷エラーの通知", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             }
         }
+
+        private void プリンター名_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            printDocument1.PrinterSettings.PrinterName = プリンター名.Text;
+        }
+
+        //表示ページの印刷
+        private void プレビュー印刷_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                for (int i = 0; i < Convert.ToInt16(印刷部数.Text); i++)
+                {
+                    印刷頁カウント = Convert.ToInt32(表示ページ.Text);
+                    印刷枚数 = Convert.ToInt32(表示ページ.Text);
+                    printDocument1.PrintController = new StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
+                    printDocument1.Print();
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("測定結果入力表の印刷処理でエラーが発生しました。", "エラー！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        //指定ページ印刷
+        private void 指定ページ印刷_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                for (int i = 0; i < Convert.ToInt16(印刷部数.Text); i++)
+                {
+                    印刷頁カウント = Convert.ToInt32(開始頁.Text);
+                    印刷枚数 = Convert.ToInt32(終了頁.Text);
+                    printDocument1.PrintController = new StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
+                    printDocument1.Print();
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("測定結果入力表の連続印刷処理でエラーが発生しました。", "エラー！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void 開始頁_Click(object sender, EventArgs e)
+        {
+            if (Convert.ToInt32(終了頁.Text) < Convert.ToInt32(開始頁.Text))
+            {
+                終了頁.Text = 開始頁.Text;
+            }
+        }
+
+        private void 終了頁_Click(object sender, EventArgs e)
+        {
+            if (Convert.ToInt32(終了頁.Text) < Convert.ToInt32(開始頁.Text))
+            {
+                開始頁.Text = 終了頁.Text;
+            }
+        }
+
+        private void 表示ページ_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                printPreviewControl1.StartPage = Convert.ToInt32(表示ページ.Text) - 1;
+                表示ページ裏.Focus();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void プレビュー倍率_Click(object sender, EventArgs e)
+        {
+            printPreviewControl1.Zoom = Convert.ToDouble(プレビュー倍率.Text) / 100;
+            表示ページ裏.Focus();
+        }
     }
 }

@@ -67,6 +67,7 @@ namespace 空気環境測定管理ソフト {
             this.表示ページ.TabIndex = 92;
             this.表示ページ.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip1.SetToolTip(this.表示ページ, "印刷プレビューページを指定します");
+            this.表示ページ.Click += new System.EventHandler(this.表示ページ_Click);
             this.表示ページ.Value = new decimal(new int[] { 1, 0, 0, 0 });
             //
             // プレビュー印刷
@@ -79,6 +80,7 @@ namespace 空気環境測定管理ソフト {
             this.プレビュー印刷.TabIndex = 85;
             this.プレビュー印刷.Text = "印刷";
             this.toolTip1.SetToolTip(this.プレビュー印刷, "表示しているページをプリンターに印刷します");
+            this.プレビュー印刷.Click += new System.EventHandler(this.プレビュー印刷_Click);
             this.プレビュー印刷.UseVisualStyleBackColor = false;
             //
             // 終了頁
@@ -92,6 +94,7 @@ namespace 空気環境測定管理ソフト {
             this.終了頁.TabIndex = 97;
             this.終了頁.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip1.SetToolTip(this.終了頁, "終了ページを指定します");
+            this.終了頁.Click += new System.EventHandler(this.終了頁_Click);
             this.終了頁.Value = new decimal(new int[] { 1, 0, 0, 0 });
             //
             // 指定ページ印刷
@@ -104,6 +107,7 @@ namespace 空気環境測定管理ソフト {
             this.指定ページ印刷.TabIndex = 85;
             this.指定ページ印刷.Text = "印刷";
             this.toolTip1.SetToolTip(this.指定ページ印刷, "連続したページをプリンターに印刷します");
+            this.指定ページ印刷.Click += new System.EventHandler(this.指定ページ印刷_Click);
             this.指定ページ印刷.UseVisualStyleBackColor = false;
             //
             // 開始頁
@@ -117,6 +121,7 @@ namespace 空気環境測定管理ソフト {
             this.開始頁.TabIndex = 92;
             this.開始頁.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip1.SetToolTip(this.開始頁, "開始ページを指定します");
+            this.開始頁.Click += new System.EventHandler(this.開始頁_Click);
             this.開始頁.Value = new decimal(new int[] { 1, 0, 0, 0 });
             //
             // プレビュー倍率
@@ -129,6 +134,7 @@ namespace 空気環境測定管理ソフト {
             this.プレビュー倍率.TabIndex = 250;
             this.プレビュー倍率.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip1.SetToolTip(this.プレビュー倍率, "プレビュー倍率を変更します");
+            this.プレビュー倍率.Click += new System.EventHandler(this.プレビュー倍率_Click);
             this.プレビュー倍率.Value = new decimal(new int[] { 100, 0, 0, 0 });
             //
             // プリンター名
@@ -141,6 +147,7 @@ namespace 空気環境測定管理ソフト {
             this.プリンター名.Size = new System.Drawing.Size(200, 20);
             this.プリンター名.TabIndex = 247;
             this.toolTip1.SetToolTip(this.プリンター名, "印刷するプリンターを選択します");
+            this.プリンター名.SelectedIndexChanged += new System.EventHandler(this.プリンター名_SelectedIndexChanged);
             //
             // printPreviewDialog1
             //

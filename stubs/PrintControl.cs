@@ -1,8 +1,9 @@
 // 代替：Musashi.RprtNET.PrintControl（帳票レイアウトの印刷部品）
 // Stands in for the report-layout renderer, which is not available here. It cannot read the
 // vendor's layout files, so OpenFile only starts an empty page; each item name gets a line of
-// its own, top to bottom, in the order the names are first used on that page. GetRectangle
-// returns that line, and PrintPage draws every text set so far at its line.
+// its own, top to bottom, in the order the names are first used on that page, and after the
+// last line of a column the next column starts at the top. GetRectangle returns that line, and
+// PrintPage draws every text set so far at its line.
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -10,7 +11,12 @@ namespace Musashi.RprtNET
 {
     public class PrintControl
     {
-        private const float 左 = 50, 上 = 50, 幅 = 700, 行高 = 14;
+        private const float 左 = 50, 上 = 50, 幅 = 55, 行高 = 12;
+
+        // 45 lines end 590 units down, within the A4 landscape sheet that every print form sets, both
+        // on the preview (1/100 inch a unit) and on Mono's printer graphics (1 point a unit), whose
+        // Graphics reports no bounds.
+        private const int 一列の行数 = 45;
 
         private List<string> 項目名 = new List<string>();
         private Dictionary<string, string> 文字 = new Dictionary<string, string>();
@@ -29,7 +35,8 @@ namespace Musashi.RprtNET
 
         public RectangleF GetRectangle(Graphics g, string name)
         {
-            return new RectangleF(左, 上 + 行番号(name) * 行高, 幅, 行高);
+            int 行 = 行番号(name);
+            return new RectangleF(左 + 行 / 一列の行数 * 幅, 上 + 行 % 一列の行数 * 行高, 幅, 行高);
         }
 
         public void PrintPage(Graphics g)

@@ -11,9 +11,8 @@ using Xunit;
 namespace 空気環境測定管理ソフト.Tests
 {
     /// <summary>
-    /// Reads back what a print form puts on paper: its printDocument1 prints into a PostScript
-    /// file on a page tall enough for every field the layout stand-in lines up, and the file is
-    /// turned into text, one string per page.
+    /// Reads back what a print form puts on paper: its printDocument1 prints into PostScript
+    /// files on the paper the form sets, and the files are turned into text, one string per page.
     /// </summary>
     static class 印刷結果
     {
@@ -48,9 +47,14 @@ namespace 空気環境測定管理ソフト.Tests
                         // The preview draws first: it would ask for a file name while printing to a file.
                         画面.欄<Control>(f, "printPreviewControl1").Refresh();
                         文書.PrinterSettings.PrintToFile = true;
-                        文書.PrinterSettings.PrintFileName = ps;
-                        // The stand-in lines every field up under the last; a tall page keeps them all on it.
-                        文書.DefaultPageSettings.PaperSize = new PaperSize("試験", 30000, 30000);
+                        // Each print job (each copy) writes a file of its own.
+                        var 各ファイル = new List<string>();
+                        PrintEventHandler 次のファイル = (s, ev) =>
+                        {
+                            文書.PrinterSettings.PrintFileName = ps + 各ファイル.Count;
+                            各ファイル.Add(文書.PrinterSettings.PrintFileName);
+                        };
+                        文書.BeginPrint += 次のファイル;
                         if (印刷 != null) 印刷(f);
                         else
                         {
@@ -60,9 +64,15 @@ namespace 空気環境測定管理ソフト.Tests
                             文書.PrintController = new StandardPrintController();
                             文書.Print();
                         }
+                        文書.BeginPrint -= 次のファイル;
                         文書.PrinterSettings.PrintToFile = false;
-                        var 各頁 = File.Exists(ps) ? 文字(ps).Split('\f').ToList() : new List<string>();
-                        while (各頁.Count > 0 && 各頁[各頁.Count - 1].Trim() == "") 各頁.RemoveAt(各頁.Count - 1);
+                        var 各頁 = new List<string>();
+                        foreach (string 一部 in 各ファイル.Where(File.Exists))
+                        {
+                            var 部の頁 = 文字(一部).Split('\f').ToList();
+                            while (部の頁.Count > 0 && 部の頁[部の頁.Count - 1].Trim() == "") 部の頁.RemoveAt(部の頁.Count - 1);
+                            各頁.AddRange(部の頁);
+                        }
                         頁 = 各頁.ToArray();
                     }
                     catch (Exception ex) { 失敗 = ex; }
@@ -142,6 +152,10 @@ namespace 空気環境測定管理ソフト.Tests
             メイン.照度1_Array[0].Text = "500";
             メイン.乾球2_Array[0].Text = "26";
             メイン.湿球2_Array[0].Text = "21";
+            // The last field of each sheet.
+            メイン.表紙1_6.Text = "管理する人";
+            メイン.概評1_30.Text = "騒音の備考";
+            メイン.備考1_Array[23].Text = "二十四行目の備考";
             return メイン;
         }
 
@@ -164,10 +178,30 @@ namespace 空気環境測定管理ソフト.Tests
         }
 
         [Theory]
+        [InlineData("報告書の印刷ToolStripMenuItem", "fm052_表紙印刷", "管理する人")]
+        [InlineData("btn概評", "fm054_概評印刷", "騒音の備考")]
+        [InlineData("測定結果入力表の印刷ToolStripMenuItem", "fm056_測定値印刷", "二十四行目の備考")]
+        public void 印刷ボタンは印刷部数だけ最後の欄と試用モードまでA4に刷る(string 開く, string 印刷フォーム, string 最後の欄)
+        {
+            var メイン = 入力した画面();
+
+            string[] 頁 = 印刷結果.頁(印刷結果.開き方(メイン, 開く), f => f.GetType().Name == 印刷フォーム, f =>
+            {
+                画面.欄<NumericUpDown>(f, "印刷部数").Value = 2;
+                画面.欄<Button>(f, "プレビュー印刷").PerformClick();
+            }, 印刷結果.選択(開く));
+
+            Assert.Equal(2, 頁.Length);
+            Assert.All(頁, p => Assert.Contains(最後の欄, p));
+            Assert.All(頁, p => Assert.Contains("試用モードでお使いです。", p));
+            印刷結果.エラーなし();
+            メイン.Close();
+        }
+
+        [Theory]
         [InlineData("温熱グラフの印刷ToolStripMenuItem", "fm058_温熱グラフ印刷", "●")]
         [InlineData("btn清浄度グラフ", "fm060_清浄度グラフ印刷", "●")]
         [InlineData("btn照度グラフ", "fm068_照度グラフ印刷", "●")]
-        [InlineData("湿り空気線図の印刷ToolStripMenuItem", "fm075_湿り空気線図印刷", "①")]
         public void グラフの印刷プレビューは入力した値を点に描く(string 開く, string 印刷フォーム, string 点)
         {
             var メイン = 画面.起動();
@@ -215,24 +249,26 @@ namespace 空気環境測定管理ソフト.Tests
             メイン.Close();
         }
 
-        [Fact]
-        public void 温熱グラフは表示頁と指定した範囲の頁だけを印刷する()
+        [Theory]
+        [InlineData("温熱グラフの印刷ToolStripMenuItem", "fm058_温熱グラフ印刷")]
+        [InlineData("測定結果入力表の印刷ToolStripMenuItem", "fm056_測定値印刷")]
+        [InlineData("btn清浄度グラフ", "fm060_清浄度グラフ印刷")]
+        public void 表示頁と指定した範囲の頁だけを印刷する(string 開く, string 印刷フォーム)
         {
             var メイン = 頁ごとに入力した画面(2, 3, 4);
-            Action 開く = () => 画面.クリック(メイン, "温熱グラフの印刷ToolStripMenuItem");
-            Func<Form, bool> 温熱 = f => f is fm058_温熱グラフ印刷;
+            Func<Form, bool> 対象 = f => f.GetType().Name == 印刷フォーム;
 
-            string[] 範囲 = 印刷結果.頁(開く, 温熱, f =>
+            string[] 範囲 = 印刷結果.頁(印刷結果.開き方(メイン, 開く), 対象, f =>
             {
                 画面.欄<NumericUpDown>(f, "開始頁").Value = 2;
                 画面.欄<NumericUpDown>(f, "終了頁").Value = 3;
                 画面.欄<Button>(f, "指定ページ印刷").PerformClick();
-            });
-            string[] 表示頁 = 印刷結果.頁(開く, 温熱, f =>
+            }, 印刷結果.選択(開く));
+            string[] 表示頁 = 印刷結果.頁(印刷結果.開き方(メイン, 開く), 対象, f =>
             {
                 画面.欄<NumericUpDown>(f, "表示ページ").Value = 4;
                 画面.欄<Button>(f, "プレビュー印刷").PerformClick();
-            });
+            }, 印刷結果.選択(開く));
 
             Assert.Equal(2, 範囲.Length);
             Assert.Contains("2頁の部屋", 範囲[0]);

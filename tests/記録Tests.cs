@@ -291,6 +291,36 @@ namespace 空気環境測定管理ソフト.Tests
         }
 
         [Fact]
+        public void 読取読込は前に開いた記録の値を残さない()
+        {
+            var メイン = 画面.起動();
+            記録操作.頁(メイン, 2);
+            メイン.時1_Array[0].Text = "11";
+            メイン.分1_Array[0].Text = "30";
+            メイン.乾球2_Array[0].Text = "25";
+            メイン.湿球2_Array[0].Text = "20";
+            メイン.風量1_Array[0].Text = "1200";
+            string 前の記録 = 記録操作.コードNo取得(メイン);
+            画面.クリック(メイン, "新規作成toolStripButton");
+            メイン.乾球2_Array[0].Text = "25";
+            メイン.湿球2_Array[0].Text = "20";
+            string 後の記録 = 記録操作.コードNo取得(メイン);
+            画面.クリック(メイン, "新規作成toolStripButton");
+
+            記録操作.開く(メイン, 前の記録);
+            Assert.NotEqual("", メイン.熱量1_Array[0].Text);
+            記録操作.開く(メイン, 後の記録, "読取読込みToolStripMenuItem");
+            記録操作.頁(メイン, 2);
+
+            Assert.Equal(new[] { 後の記録, "", "", "", "" },
+                new[] { メイン.コードNo.Text, メイン.時1_Array[0].Text, メイン.分1_Array[0].Text, メイン.風量1_Array[0].Text, メイン.熱量1_Array[0].Text });
+            Assert.Equal("読取モード", メイン.報告書_操作モード.Text);
+            画面.クリック(メイン, "保存toolStripButton");
+            Assert.Contains(画面.メッセージ, m => m.Contains("操作モードが『読取』です。"));
+            メイン.Close();
+        }
+
+        [Fact]
         public void 複写読込は内容を新しいコードNoの記録にし元の記録を残す()
         {
             var メイン = 画面.起動();
