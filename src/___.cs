@@ -92,10 +92,10 @@ namespace 空気環境測定管理ソフト
             // d_temp slot. d_temp only holds the current value; nothing reads it after the loops.
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                // An entry counts as measured only if it contains at least one digit anywhere.
+                // An entry counts as measured only if it contains at least one digit and reads as a number.
                 // Empty entries and entries without digits are skipped. They change neither the
                 // lowest and highest values nor either count.
-                if (System.Text.RegularExpressions.Regex.Match(乾球1[a], "\\d").Success){
+                if (System.Text.RegularExpressions.Regex.Match(乾球1[a], "\\d").Success && double.TryParse(乾球1[a], out d_temp[a])){
                     d_temp[a] = System.Convert.ToDouble(乾球1[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
                     if (temp_max < d_temp[a]) temp_max = d_temp[a];
