@@ -454,7 +454,7 @@ namespace 空気環境測定管理ソフト
 							this.測定場所1_Array[num].SelectAll();
 							// The source field is cleared only for a move. A copy, made with Ctrl
 							// held, keeps it.
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag測定場所1_No || this.Drag開始Index != num))
 							{
 								this.移動元消去処理(this.Drag開始No);
 							}
