@@ -122,7 +122,7 @@ namespace 空気環境測定管理ソフト
 				{
 					// An empty dragged string is ignored, so dragging from a blank cell never
 					// erases the source on a move.
-					if (strData == "")
+					if (strData == "" || intControlIdex >= Drag概評1_No)
 					{
 						return;
 					}
@@ -402,7 +402,7 @@ namespace 空気環境測定管理ソフト
 
 				if (intControlIdex != -1)
 				{
-					if (strData == "")
+					if (strData == "" || intControlIdex >= Drag概評1_No)
 					{
 						return;
 					}
