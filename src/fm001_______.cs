@@ -155,7 +155,7 @@ namespace 空気環境測定管理ソフト
                 if (Regex.Match(比エンタルピー1_Array[index].Text, @"\d").Success && Regex.Match(風量1_Array[index].Text, @"\d").Success)
                 {
                     double kEnthalpy = Convert.ToDouble(比エンタルピー1_Array[index].Text);
-                    double kWind = Convert.ToDouble(風量1_Array[index].Text);
+                    double kWind = Convert.ToDouble(Strings.StrConv(風量1_Array[index].Text, Microsoft.VisualBasic.VbStrConv.Narrow, 0));
                     // Heat is 1.2 × enthalpy × airflow / 3600, shown to two decimals. With an
                     // enthalpy of 50 and an airflow of 3,600 the cell shows 60.00.
                     double Calorie = 1.2 * (kEnthalpy * kWind) / 3600;
