@@ -343,10 +343,9 @@ namespace 空気環境測定管理ソフト
                     横軸座標算出(乾球温度);
                     // Fractional part of the temperature within its 1 °C band, scaled to 23.222
                     // units per degree. Example: 25.4 gives 0.4, so 0.4 * 23.222 = 9.2888 to the
-                    // right of the 25 °C line. For negative input the C# remainder keeps the sign
-                    // (-3.4 % 1.0 = -0.4), so the offset moves left of the band's start line
-                    // instead.
-                    小数部 = 乾球温度 * 1 % 1.0m;
+                    // right of the 25 °C line. For negative input the offset is measured from the
+                    // band's lower bound, so -3.4 gives 0.6 to the right of the -4 °C line.
+                    小数部 = 乾球温度 - Math.Floor(乾球温度);
                     いくら = 小数部 * 23.222m;
                     小数部 = いくら;
                     // The band's start X plus the offset, shifted by a fixed 8 units on every
@@ -945,7 +944,7 @@ namespace 空気環境測定管理ソフト
 
                         decimal 乾球温度 = Convert.ToDecimal(fm001_メイン.fm001.乾球2_Array[i].Text);
                         横軸座標算出(乾球温度);
-                        小数部 = 乾球温度 * 1 % 1.0m;
+                        小数部 = 乾球温度 - Math.Floor(乾球温度);
                         いくら = 小数部 * 23.222m;
                         小数部 = いくら;
                         横座標 = 開始横座標 + (float)小数部 - (float)8.0;
