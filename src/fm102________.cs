@@ -307,9 +307,10 @@ namespace 空気環境測定管理ソフト
 
         private void プリンター名_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only printDocument2 follows the chosen printer. printDocument1, used by range
-            // printing and the preview, keeps its own printer settings.
+            // Both printDocument2 and printDocument1, used by range printing and the preview,
+            // follow the chosen printer.
             printDocument2.PrinterSettings.PrinterName = プリンター名.Text;
+            printDocument1.PrinterSettings.PrinterName = プリンター名.Text;
         }
 
         private void プレビュー印刷_Click(object sender, EventArgs e)
@@ -348,8 +349,8 @@ namespace 空気環境測定管理ソフト
                     印刷頁カウント = Convert.ToInt32(開始頁.Text);
                     印刷枚数 = Convert.ToInt32(終了頁.Text);
                     // When both the start and end page are before the real last page,
-                    // printDocument2 is used. printDocument2 always prints a single page, because
-                    // HasMorePages is false.
+                    // printDocument1 prints the whole range with every page counted as full.
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     if (Convert.ToInt32(開始頁.Text) < 本来印刷枚数 && Convert.ToInt32(終了頁.Text) < 本来印刷枚数)
                     {
                         // 印刷全行数 is briefly raised to a whole multiple of 27, so every page counts
@@ -357,14 +358,13 @@ namespace 空気環境測定管理ソフト
                         // after the print, and no other code may read it in between.
                         int 全行数退避 = 印刷全行数;
                         印刷全行数 = 本来印刷枚数 * 一頁行数;
-                        printDocument2.Print();
+                        printDocument1.Print();
                         印刷全行数 = 全行数退避;
                     }
                     else
                     {
                         // printDocument1 runs from 開始頁 until 印刷枚数, which now holds the end page.
                         // The last printed page uses the short-page row count.
-                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                     }
                 }
