@@ -324,7 +324,8 @@ namespace 空気環境測定管理ソフト
 
         private void プリンター名_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            // Only printDocument2 follows the chosen printer.
+            // Both documents follow the chosen printer.
+            printDocument1.PrinterSettings.PrinterName = プリンター名.Text;
             printDocument2.PrinterSettings.PrinterName = プリンター名.Text; ;
         }
 
@@ -373,18 +374,18 @@ namespace 空気環境測定管理ソフト
                     印刷枚数 = System.Convert.ToInt32(終了頁.Text);
 
                     // If both ends of the range fall before the last page, 印刷全行数 is widened to
-                    // whole pages so that printDocument2 fills all 27 rows. It is restored right
+                    // whole pages so that printDocument1 fills all 27 rows. It is restored right
                     // after printing. For example, 30 rows on 2 pages become 54 rows.
+                    printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                     if (System.Convert.ToInt32(開始頁.Text) < 全体枚数 && System.Convert.ToInt32(終了頁.Text) < 全体枚数)
                     {
                         一体用 = 印刷全行数;
                         印刷全行数 = 全体枚数 * 一頁行数;
-                        printDocument2.Print();
+                        printDocument1.Print();
                         印刷全行数 = 一体用;
                     }
                     else
                     {
-                        printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController(); // Mono's preview leaves its own controller here, which prints into the preview
                         printDocument1.Print();
                     }
                 }
