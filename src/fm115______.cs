@@ -185,7 +185,7 @@ namespace 空気環境測定管理ソフト
             }
             catch (Exception)
             {
-
+                fm001_メイン.fm001.測定機器cn.Close();
             }
         }
 
@@ -210,18 +210,18 @@ namespace 空気環境測定管理ソフト
                             " WHERE 自動番号 = '1' ;", fm001_メイン.fm001.測定機器cn);
 
                         cmd.ExecuteNonQuery();
+                        // The radio buttons follow the chosen value only after the update succeeds.
+                        ppm_radioButton.Checked = true;
+                        mg_radioButton.Checked = false;
                     }
                     catch (Exception)
                     {
-
+                        MessageBox.Show("ホルムアルデヒド単位の変更処理でエラーが発生しました。", "エラー通知", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                     }
                     finally
                     {
                         fm001_メイン.fm001.測定機器cn.Close();
-                        // This runs in finally, so the radio buttons follow the chosen value even
-                        // when the update throws.
-                        ppm_radioButton.Checked = true;
-                        mg_radioButton.Checked = false;
                     }
                 }
                 else if (ホルムアルデヒド基準値.Text == "0.1 mg/m3 以下")
@@ -236,16 +236,17 @@ namespace 空気環境測定管理ソフト
                             " WHERE 自動番号 = '1' ;", fm001_メイン.fm001.測定機器cn);
 
                         cmd.ExecuteNonQuery();
+                        ppm_radioButton.Checked = false;
+                        mg_radioButton.Checked = true;
                     }
                     catch (Exception)
                     {
-
+                        MessageBox.Show("ホルムアルデヒド単位の変更処理でエラーが発生しました。", "エラー通知", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                     }
                     finally
                     {
                         fm001_メイン.fm001.測定機器cn.Close();
-                        ppm_radioButton.Checked = false;
-                        mg_radioButton.Checked = true;
                     }
                 }
 
