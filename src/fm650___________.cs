@@ -417,8 +417,9 @@ namespace 空気環境測定管理ソフト
                 //------------------------------------------------------------------
                 fm001_メイン.fm001.ログイン氏名cn.Open();
 
-                cmd = new OleDbCommand("SELECT * FROM 空気2氏名テーブル WHERE  ユーザー名 = ? ;", fm001_メイン.fm001.ログイン氏名cn);
+                cmd = new OleDbCommand("SELECT * FROM 空気2氏名テーブル WHERE  ユーザー名 = ? AND auto_inc <> ? ;", fm001_メイン.fm001.ログイン氏名cn);
                 cmd.Parameters.AddWithValue("?", ユーザー名.Text);
+                cmd.Parameters.AddWithValue("?", Convert.ToInt32(自動番号.Text));
                 dr = cmd.ExecuteReader();
                 while (dr.Read())   // 同じ名前が登録されていたら登録しない
                 {
