@@ -239,7 +239,7 @@ namespace 空気環境測定管理ソフト
 							this.備考1_Array[num].Text = this.itemText備考;
 							// For a move, the source is cleared only after the target has been
 							// filled. On Cancel, neither the target nor the source changes.
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag行1_No || this.Drag開始Index != num))
 							{
 								this.移動元消去処理(this.Drag開始No);
 							}
@@ -675,7 +675,7 @@ namespace 空気環境測定管理ソフト
 							this.時1_Array[num].Text = text;
 							this.時1_Array[num].Focus();
 							this.時1_Array[num].SelectAll();
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag時1_No || this.Drag開始Index != num))
 							{
 								this.移動元消去処理(this.Drag開始No);
 							}
@@ -870,7 +870,7 @@ namespace 空気環境測定管理ソフト
 							this.分1_Array[num].Text = text;
 							this.分1_Array[num].Focus();
 							this.分1_Array[num].SelectAll();
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag分1_No || this.Drag開始Index != num))
 							{
 								this.移動元消去処理(this.Drag開始No);
 							}

@@ -294,7 +294,7 @@ namespace 空気環境測定管理ソフト
                             概評1_Array[i].SelectAll();
 
                             //コピーでない場合
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag概評1_No || Drag開始Index != i))
                             {
                                 //移動元データを消去
                                 移動元消去処理(Drag開始No);

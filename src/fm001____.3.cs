@@ -143,7 +143,7 @@ namespace 空気環境測定管理ソフト
 							this.在室人員1_Array[intControlIdex].SelectAll();
 
 							//コピーでないか調べる
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag在室人員1_No || this.Drag開始Index != intControlIdex))
 							{
 								//ドロップ先を登録して移動元消去。
 								this.移動元消去処理(this.Drag開始No);
@@ -420,7 +420,7 @@ namespace 空気環境測定管理ソフト
 							this.喫煙人員1_Array[intControlIdex].SelectAll();
 
 							//コピーでないか調べる
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag喫煙人員1_No || this.Drag開始Index != intControlIdex))
 							{
 								//ドロップ先を登録して移動元消去。
 								this.移動元消去処理(this.Drag開始No);
@@ -690,7 +690,7 @@ namespace 空気環境測定管理ソフト
 							this.乾球1_Array[intControlIdex].SelectAll();
 
 							//コピーでないか調べる
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag乾球1_No || this.Drag開始Index != intControlIdex))
 							{
 								//ドロップ先を登録して移動元消去。
 								this.移動元消去処理(this.Drag開始No);
@@ -987,7 +987,7 @@ namespace 空気環境測定管理ソフト
 							this.湿球1_Array[intControlIdex].SelectAll();
 
 							//コピーでないか調べる
-							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+							if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (this.Drag開始No != this.Drag湿球1_No || this.Drag開始Index != intControlIdex))
 							{
 								//ドロップ先を登録して移動元消去。
 								this.移動元消去処理(this.Drag開始No);

@@ -54,7 +54,7 @@ namespace 空気環境測定管理ソフト
                             相対湿度1_Array[index].SelectAll();
 
                             // Ctrlキーが押されていないなら移動とする。
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag相対湿度1_No || Drag開始Index != index))
                             {
                                 // 移動元を消去する。
                                 移動元消去処理(Drag開始No);
@@ -375,7 +375,7 @@ namespace 空気環境測定管理ソフト
 
                 if (index != -1)
                 {
-                    if (strData == "")
+                    if (strData == "" || index >= Drag概評1_No)
                     {
                         return;
                     }
@@ -390,7 +390,7 @@ namespace 空気環境測定管理ソフト
                             気流1_Array[index].SelectAll();
 
                             // Ctrlキーが押されていないなら移動とする。
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag気流1_No || Drag開始Index != index))
                             {
                                 // 移動元を消去する。
                                 移動元消去処理(Drag開始No);
@@ -661,7 +661,7 @@ namespace 空気環境測定管理ソフト
                             二酸化炭素測定値1_Array[index].SelectAll();
 
                             // Ctrlキーが押されていないなら移動とする。
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag二酸化炭素測定値1_No || Drag開始Index != index))
                             {
                                 // 移動元を消去する。
                                 移動元消去処理(Drag開始No);
@@ -1054,7 +1054,7 @@ namespace 空気環境測定管理ソフト
                             一酸化炭素測定値1_Array[index].SelectAll();
 
                             // Ctrlキーが押されていないなら移動とする。
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag一酸化炭素測定値1_No || Drag開始Index != index))
                             {
                                 // 移動元を消去する。
                                 移動元消去処理(Drag開始No);

@@ -87,7 +87,7 @@ namespace 空気環境測定管理ソフト {
 
                     // An empty drop string is ignored, so it can never blank a field or clear a
                     // move source.
-                    if (Str == "") {
+                    if (Str == "" || Drop_index >= Drag概評1_No) {
 
                         return;
                     }
@@ -108,7 +108,7 @@ namespace 空気環境測定管理ソフト {
 
                             // Only a drop whose effect lacks the Copy bit clears the source, so
                             // Ctrl-copy leaves the original text and Shift-move empties it.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy) {
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag騒音1_No || Drag開始Index != Drop_index)) {
 
                                 // Drag開始No is set by the source box's MouseDown, so the cleared
                                 // field depends on where the drag began, not on this target.
@@ -391,7 +391,7 @@ namespace 空気環境測定管理ソフト {
                            備考1_Array[Drop_index].Focus();
                            備考1_Array[Drop_index].SelectAll();
 
-                           if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy) {
+                           if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag備考1_No || Drag開始Index != Drop_index)) {
 
                                移動元消去処理(Drag開始No);
                            }

@@ -917,7 +917,7 @@ namespace 空気環境測定管理ソフト
                             風量1_Array[idx].Text = itemText風量;
 
                             //Copyの時以外は、移動元のデータをクリアする
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag行2_No || Drag開始Index != idx))
                             {
                                 移動元消去処理(Drag開始No);
                             }

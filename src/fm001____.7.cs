@@ -119,7 +119,7 @@ namespace 空気環境測定管理ソフト
 								測定場所2_Array[Index].SelectAll();
 
 								//ドロップ先がコピー以外のとき、移動元窓の中身を削除する
-								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag測定場所2_No || Drag開始Index != Index))
 								{
 									移動元消去処理(Drag開始No);
 								}
@@ -707,7 +707,7 @@ namespace 空気環境測定管理ソフト
 								湿球2_Array[Index].SelectAll();
 
 								//ドロップ先がコピー以外のとき、移動元窓の中身を削除する
-								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag湿球2_No || Drag開始Index != Index))
 								{
 									移動元消去処理(Drag開始No);
 								}
@@ -1040,7 +1040,7 @@ namespace 空気環境測定管理ソフト
 								相対湿度2_Array[Index].SelectAll();
 
 								//ドロップ先がコピー以外のとき、移動元窓の中身を削除する
-								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag相対湿度2_No || Drag開始Index != Index))
 								{
 									移動元消去処理(Drag開始No);
 								}
@@ -1318,7 +1318,7 @@ namespace 空気環境測定管理ソフト
 								絶対湿度1_Array[Index].SelectAll();
 
 								//ドロップ先がコピー以外のとき、移動元窓の中身を削除する
-								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag絶対湿度1_No || Drag開始Index != Index))
 								{
 									移動元消去処理(Drag開始No);
 								}

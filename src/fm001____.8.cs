@@ -247,7 +247,7 @@ namespace 空気環境測定管理ソフト
                             // When the drop happens, e.Effect still holds the last value DragOver
                             // set. Anything other than Copy is treated as a move, so the source
                             // box is cleared.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag露点温度1_No || Drag開始Index != i))
                             {
                                 //コピーモードじゃないので移動
                                 移動元消去処理(Drag開始No);
@@ -495,7 +495,7 @@ namespace 空気環境測定管理ソフト
 
                             // The effect left by the last DragOver decides the outcome. Anything
                             // other than Copy clears the source group saved in Drag開始No.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag水蒸気圧1_No || Drag開始Index != i))
                             {
                                 //コピーモードじゃないので移動
                                 移動元消去処理(Drag開始No);
@@ -737,7 +737,7 @@ namespace 空気環境測定管理ソフト
 
                             // Any effect other than Copy counts as a move and clears the saved
                             // source.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag飽和度1_No || Drag開始Index != i))
                             {
                                 //コピーモードじゃないので移動
                                 移動元消去処理(Drag開始No);
@@ -976,7 +976,7 @@ namespace 空気環境測定管理ソフト
 
                             // Any result other than Copy clears the source group saved at
                             // MouseDown.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag比容積1_No || Drag開始Index != i))
                             {
                                 //コピーモードじゃないので移動
                                 移動元消去処理(Drag開始No);
@@ -1216,7 +1216,7 @@ namespace 空気環境測定管理ソフト
 
                             // Any result other than Copy clears the source group saved at
                             // MouseDown.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag比エンタルピー1_No || Drag開始Index != i))
                             {
                                 //コピーモードじゃないので移動
                                 移動元消去処理(Drag開始No);

@@ -1123,7 +1123,7 @@ namespace 空気環境測定管理ソフト
                             表紙1_Array[nIndex].SelectAll();
 
                             //Moveなら移動元の文字を消す
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag表紙1_No || Drag開始Index != nIndex))
                             {
                                 移動元消去処理(Drag開始No);
 

@@ -254,7 +254,7 @@ namespace 空気環境測定管理ソフト
                             浮遊粉塵量測定値1_Array[index].Focus();
                             浮遊粉塵量測定値1_Array[index].SelectAll();
                             //Ctrlキー押しっぱなし(Copy)でない場合 元は消去
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy) {
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag浮遊粉塵量測定値1_No || Drag開始Index != index)) {
                                 移動元消去処理(Drag開始No);
                             }
                         }
@@ -561,7 +561,7 @@ namespace 空気環境測定管理ソフト
                             ホルムアルデヒド1_Array[index].Focus();
                             ホルムアルデヒド1_Array[index].SelectAll();
                             //Ctrlキー押しっぱなし(Copy)でない場合 元は消去
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy) {
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Dragホルムアルデヒド1_No || Drag開始Index != index)) {
                                 移動元消去処理(Drag開始No);
                             }
                         }
@@ -780,7 +780,7 @@ namespace 空気環境測定管理ソフト
                             照度1_Array[index].Focus();
                             照度1_Array[index].SelectAll();
                             //Ctrlキー押しっぱなし(Copy)でない場合 元は消去
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy) {
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag照度1_No || Drag開始Index != index)) {
                                 移動元消去処理(Drag開始No);
                             }
                         }

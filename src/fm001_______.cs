@@ -123,7 +123,7 @@ namespace 空気環境測定管理ソフト
                             // Only a Move drop clears the source. The source is located by
                             // Drag開始No and Drag開始Index from the last mouse-down, not by the sender
                             // of this event.
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag風量1_No || Drag開始Index != Index))
                             {
                                 移動元消去処理(Drag開始No);
                             }
@@ -339,7 +339,7 @@ namespace 空気環境測定管理ソフト
                             熱量1_Array[Index].Text = s;
                             熱量1_Array[Index].Focus();
                             熱量1_Array[Index].SelectAll();
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag熱量1_No || Drag開始Index != Index))
                             {
                                 移動元消去処理(Drag開始No);
                             }

@@ -392,7 +392,7 @@ namespace 空気環境測定管理ソフト
                             建築物テキスト_Array[IndexNo].Text = Text内容;
                             建築物テキスト_Array[IndexNo].Focus();                 //Drag&Dropでフォーカスが移らないようにメッセージ確認する場合はfocus
                             建築物テキスト_Array[IndexNo].SelectAll();
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag建築物テキスト_No || Drag開始Index != IndexNo))
                             {
                                 移動元消去処理(Drag開始No);
                             }
@@ -568,7 +568,7 @@ namespace 空気環境測定管理ソフト
                             検索_建築物_Array[IndexNo].Text = Text内容;
                             検索_建築物_Array[IndexNo].Focus();                  //Drag&Dropでフォーカスが移らないようにメッセージ確認する場合はfocus
                             検索_建築物_Array[IndexNo].SelectAll();
-                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                            if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag検索_建築物_No || Drag開始Index != IndexNo))
                             {
                                 移動元消去処理(Drag開始No);
                             }

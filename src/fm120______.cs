@@ -540,7 +540,7 @@
                                   測定者テキスト_Array[idx].Text = temp;
                                   測定者テキスト_Array[idx].Focus();
                                   測定者テキスト_Array[idx].SelectAll();
-                                  if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                                  if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag測定者テキスト_No || Drag開始Index != idx))
                                   {
                                       移動元消去処理(Drag開始No);
                                   }
@@ -769,7 +769,7 @@
                                   検索_測定者_Array[idx].Text = temp;
                                   検索_測定者_Array[idx].Focus();
                                   検索_測定者_Array[idx].SelectAll();
-                                  if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy)
+                                  if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag検索_測定者_No || Drag開始Index != idx))
                                   {
                                       移動元消去処理(Drag開始No);
                                   }
