@@ -107,7 +107,7 @@ namespace 空気環境測定管理ソフト
             }
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球2[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球2[a], "\\d").Success && double.TryParse(乾球2[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球2[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -119,7 +119,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球3[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球3[a], "\\d").Success && double.TryParse(乾球3[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球3[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -131,7 +131,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球4[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球4[a], "\\d").Success && double.TryParse(乾球4[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球4[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -143,7 +143,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球5[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球5[a], "\\d").Success && double.TryParse(乾球5[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球5[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -155,7 +155,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球6[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球6[a], "\\d").Success && double.TryParse(乾球6[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球6[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -167,7 +167,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球7[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球7[a], "\\d").Success && double.TryParse(乾球7[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球7[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -179,7 +179,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球8[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球8[a], "\\d").Success && double.TryParse(乾球8[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球8[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -191,7 +191,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球9[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球9[a], "\\d").Success && double.TryParse(乾球9[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球9[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -203,7 +203,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(乾球10[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(乾球10[a], "\\d").Success && double.TryParse(乾球10[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(乾球10[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -241,7 +241,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度1[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度1[a], "\\d").Success && double.TryParse(相対湿度1[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度1[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -254,7 +254,7 @@ namespace 空気環境測定管理ソフト
             }
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度2[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度2[a], "\\d").Success && double.TryParse(相対湿度2[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度2[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -266,7 +266,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度3[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度3[a], "\\d").Success && double.TryParse(相対湿度3[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度3[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -278,7 +278,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度4[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度4[a], "\\d").Success && double.TryParse(相対湿度4[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度4[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -290,7 +290,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度5[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度5[a], "\\d").Success && double.TryParse(相対湿度5[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度5[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -302,7 +302,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度6[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度6[a], "\\d").Success && double.TryParse(相対湿度6[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度6[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -314,7 +314,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度7[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度7[a], "\\d").Success && double.TryParse(相対湿度7[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度7[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -326,7 +326,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度8[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度8[a], "\\d").Success && double.TryParse(相対湿度8[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度8[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -338,7 +338,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度9[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度9[a], "\\d").Success && double.TryParse(相対湿度9[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度9[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -350,7 +350,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(相対湿度10[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(相対湿度10[a], "\\d").Success && double.TryParse(相対湿度10[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(相対湿度10[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -388,7 +388,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流1[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流1[a], "\\d").Success && double.TryParse(気流1[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流1[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -400,7 +400,7 @@ namespace 空気環境測定管理ソフト
             }
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流2[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流2[a], "\\d").Success && double.TryParse(気流2[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流2[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -412,7 +412,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流3[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流3[a], "\\d").Success && double.TryParse(気流3[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流3[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -424,7 +424,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流4[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流4[a], "\\d").Success && double.TryParse(気流4[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流4[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -436,7 +436,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流5[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流5[a], "\\d").Success && double.TryParse(気流5[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流5[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -448,7 +448,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流6[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流6[a], "\\d").Success && double.TryParse(気流6[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流6[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -460,7 +460,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流7[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流7[a], "\\d").Success && double.TryParse(気流7[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流7[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -472,7 +472,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流8[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流8[a], "\\d").Success && double.TryParse(気流8[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流8[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -484,7 +484,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流9[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流9[a], "\\d").Success && double.TryParse(気流9[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流9[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -496,7 +496,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag概評1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(気流10[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(気流10[a], "\\d").Success && double.TryParse(気流10[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(気流10[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -537,7 +537,7 @@ namespace 空気環境測定管理ソフト
             // temperature, humidity and air flow.
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均1[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均1[a], "\\d").Success && double.TryParse(二酸化炭素平均1[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均1[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -550,7 +550,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均2[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均2[a], "\\d").Success && double.TryParse(二酸化炭素平均2[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均2[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -562,7 +562,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均3[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均3[a], "\\d").Success && double.TryParse(二酸化炭素平均3[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均3[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -574,7 +574,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均4[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均4[a], "\\d").Success && double.TryParse(二酸化炭素平均4[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均4[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -586,7 +586,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均5[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均5[a], "\\d").Success && double.TryParse(二酸化炭素平均5[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均5[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -598,7 +598,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均6[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均6[a], "\\d").Success && double.TryParse(二酸化炭素平均6[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均6[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -610,7 +610,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均7[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均7[a], "\\d").Success && double.TryParse(二酸化炭素平均7[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均7[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -622,7 +622,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均8[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均8[a], "\\d").Success && double.TryParse(二酸化炭素平均8[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均8[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -634,7 +634,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均9[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均9[a], "\\d").Success && double.TryParse(二酸化炭素平均9[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均9[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -646,7 +646,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均10[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(二酸化炭素平均10[a], "\\d").Success && double.TryParse(二酸化炭素平均10[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(二酸化炭素平均10[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -685,7 +685,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均1[a], "\\d").Success) {
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均1[a], "\\d").Success && double.TryParse(一酸化炭素平均1[a], out d_temp[a])) {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均1[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
                     if (temp_max < d_temp[a]) temp_max = d_temp[a];
@@ -697,7 +697,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均2[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均2[a], "\\d").Success && double.TryParse(一酸化炭素平均2[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均2[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -709,7 +709,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均3[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均3[a], "\\d").Success && double.TryParse(一酸化炭素平均3[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均3[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -721,7 +721,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均4[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均4[a], "\\d").Success && double.TryParse(一酸化炭素平均4[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均4[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -733,7 +733,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均5[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均5[a], "\\d").Success && double.TryParse(一酸化炭素平均5[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均5[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -745,7 +745,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均6[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均6[a], "\\d").Success && double.TryParse(一酸化炭素平均6[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均6[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -757,7 +757,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均7[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均7[a], "\\d").Success && double.TryParse(一酸化炭素平均7[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均7[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -769,7 +769,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均8[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均8[a], "\\d").Success && double.TryParse(一酸化炭素平均8[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均8[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -781,7 +781,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均9[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均9[a], "\\d").Success && double.TryParse(一酸化炭素平均9[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均9[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];
@@ -793,7 +793,7 @@ namespace 空気環境測定管理ソフト
 
             for (int a = 0; a < Drag表紙1_No; a++)
             {
-                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均10[a], "\\d").Success)
+                if (System.Text.RegularExpressions.Regex.Match(一酸化炭素平均10[a], "\\d").Success && double.TryParse(一酸化炭素平均10[a], out d_temp[a]))
                 {
                     d_temp[a] = System.Convert.ToDouble(一酸化炭素平均10[a]);
                     if (d_temp[a] < temp_min) temp_min = d_temp[a];

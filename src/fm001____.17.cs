@@ -35,7 +35,7 @@ namespace 空気環境測定管理ソフト
              // 1000-slot buffer.
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均1[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均1[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均1[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均1[i]);
                      if (i_d[i] < d_最低)
@@ -63,7 +63,7 @@ namespace 空気環境測定管理ソフト
              // result is lowest 0.020, highest 0.180, non-compliant 1, points 3.
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均2[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均2[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均2[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均2[i]);
                      if (i_d[i] < d_最低)
@@ -84,7 +84,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均3[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均3[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均3[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均3[i]);
                      if (i_d[i] < d_最低)
@@ -105,7 +105,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均4[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均4[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均4[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均4[i]);
                      if (i_d[i] < d_最低)
@@ -126,7 +126,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均5[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均5[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均5[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均5[i]);
                      if (i_d[i] < d_最低)
@@ -147,7 +147,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均6[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均6[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均6[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均6[i]);
                      if (i_d[i] < d_最低)
@@ -168,7 +168,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均7[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均7[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均7[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均7[i]);
                      if (i_d[i] < d_最低)
@@ -189,7 +189,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均8[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均8[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均8[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均8[i]);
                      if (i_d[i] < d_最低)
@@ -210,7 +210,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均9[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均9[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均9[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均9[i]);
                      if (i_d[i] < d_最低)
@@ -231,7 +231,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag表紙1_No; i++)
              {
-                 if (Regex.Match(浮遊粉塵量平均10[i], @"\d").Success == true)
+                 if (Regex.Match(浮遊粉塵量平均10[i], @"\d").Success == true && double.TryParse(浮遊粉塵量平均10[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(浮遊粉塵量平均10[i]);
                      if (i_d[i] < d_最低)
@@ -294,7 +294,7 @@ namespace 空気環境測定管理ソフト
              // range.
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド1[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド1[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド1[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド1[i]);
                      if (i_d[i] < d_最低)
@@ -318,7 +318,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド2[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド2[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド2[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド2[i]);
                      if (i_d[i] < d_最低)
@@ -340,7 +340,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド3[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド3[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド3[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド3[i]);
                      if (i_d[i] < d_最低)
@@ -361,7 +361,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド4[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド4[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド4[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド4[i]);
                      if (i_d[i] < d_最低)
@@ -382,7 +382,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド5[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド5[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド5[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド5[i]);
                      if (i_d[i] < d_最低)
@@ -404,7 +404,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド6[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド6[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド6[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド6[i]);
                      if (i_d[i] < d_最低)
@@ -426,7 +426,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド7[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド7[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド7[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド7[i]);
                      if (i_d[i] < d_最低)
@@ -447,7 +447,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド8[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド8[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド8[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド8[i]);
                      if (i_d[i] < d_最低)
@@ -469,7 +469,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド9[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド9[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド9[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド9[i]);
                      if (i_d[i] < d_最低)
@@ -491,7 +491,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(ホルムアルデヒド10[i], @"\d").Success == true)
+                 if (Regex.Match(ホルムアルデヒド10[i], @"\d").Success == true && double.TryParse(ホルムアルデヒド10[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(ホルムアルデヒド10[i]);
                      if (i_d[i] < d_最低)
@@ -548,7 +548,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度1[i], @"\d").Success == true)
+                 if (Regex.Match(照度1[i], @"\d").Success == true && double.TryParse(照度1[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度1[i]);
                      if (i_d[i] < d_最低)
@@ -571,7 +571,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度2[i], @"\d").Success == true)
+                 if (Regex.Match(照度2[i], @"\d").Success == true && double.TryParse(照度2[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度2[i]);
                      if (i_d[i] < d_最低)
@@ -593,7 +593,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度3[i], @"\d").Success == true)
+                 if (Regex.Match(照度3[i], @"\d").Success == true && double.TryParse(照度3[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度3[i]);
                      if (i_d[i] < d_最低)
@@ -614,7 +614,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度4[i], @"\d").Success == true)
+                 if (Regex.Match(照度4[i], @"\d").Success == true && double.TryParse(照度4[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度4[i]);
                      if (i_d[i] < d_最低)
@@ -635,7 +635,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度5[i], @"\d").Success == true)
+                 if (Regex.Match(照度5[i], @"\d").Success == true && double.TryParse(照度5[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度5[i]);
                      if (i_d[i] < d_最低)
@@ -657,7 +657,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度6[i], @"\d").Success == true)
+                 if (Regex.Match(照度6[i], @"\d").Success == true && double.TryParse(照度6[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度6[i]);
                      if (i_d[i] < d_最低)
@@ -679,7 +679,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度7[i], @"\d").Success == true)
+                 if (Regex.Match(照度7[i], @"\d").Success == true && double.TryParse(照度7[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度7[i]);
                      if (i_d[i] < d_最低)
@@ -700,7 +700,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度8[i], @"\d").Success == true)
+                 if (Regex.Match(照度8[i], @"\d").Success == true && double.TryParse(照度8[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度8[i]);
                      if (i_d[i] < d_最低)
@@ -721,7 +721,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度9[i], @"\d").Success == true)
+                 if (Regex.Match(照度9[i], @"\d").Success == true && double.TryParse(照度9[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度9[i]);
                      if (i_d[i] < d_最低)
@@ -743,7 +743,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(照度10[i], @"\d").Success == true)
+                 if (Regex.Match(照度10[i], @"\d").Success == true && double.TryParse(照度10[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(照度10[i]);
                      if (i_d[i] < d_最低)
@@ -799,7 +799,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音1[i], @"\d").Success == true)
+                 if (Regex.Match(騒音1[i], @"\d").Success == true && double.TryParse(騒音1[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音1[i]);
                      if (i_d[i] < d_最低)
@@ -820,7 +820,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音2[i], @"\d").Success == true)
+                 if (Regex.Match(騒音2[i], @"\d").Success == true && double.TryParse(騒音2[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音2[i]);
                      if (i_d[i] < d_最低)
@@ -839,7 +839,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音3[i], @"\d").Success == true)
+                 if (Regex.Match(騒音3[i], @"\d").Success == true && double.TryParse(騒音3[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音3[i]);
                      if (i_d[i] < d_最低)
@@ -856,7 +856,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音4[i], @"\d").Success == true)
+                 if (Regex.Match(騒音4[i], @"\d").Success == true && double.TryParse(騒音4[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音4[i]);
                      if (i_d[i] < d_最低)
@@ -873,7 +873,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音5[i], @"\d").Success == true)
+                 if (Regex.Match(騒音5[i], @"\d").Success == true && double.TryParse(騒音5[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音5[i]);
                      if (i_d[i] < d_最低)
@@ -892,7 +892,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音6[i], @"\d").Success == true)
+                 if (Regex.Match(騒音6[i], @"\d").Success == true && double.TryParse(騒音6[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音6[i]);
                      if (i_d[i] < d_最低)
@@ -911,7 +911,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音7[i], @"\d").Success == true)
+                 if (Regex.Match(騒音7[i], @"\d").Success == true && double.TryParse(騒音7[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音7[i]);
                      if (i_d[i] < d_最低)
@@ -928,7 +928,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音8[i], @"\d").Success == true)
+                 if (Regex.Match(騒音8[i], @"\d").Success == true && double.TryParse(騒音8[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音8[i]);
                      if (i_d[i] < d_最低)
@@ -945,7 +945,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音9[i], @"\d").Success == true)
+                 if (Regex.Match(騒音9[i], @"\d").Success == true && double.TryParse(騒音9[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音9[i]);
                      if (i_d[i] < d_最低)
@@ -964,7 +964,7 @@ namespace 空気環境測定管理ソフト
 
              for (int i = 0; i < Drag概評1_No; i++)
              {
-                 if (Regex.Match(騒音10[i], @"\d").Success == true)
+                 if (Regex.Match(騒音10[i], @"\d").Success == true && double.TryParse(騒音10[i], out i_d[i]))
                  {
                      i_d[i] = Convert.ToDouble(騒音10[i]);
                      if (i_d[i] < d_最低)
