@@ -138,7 +138,7 @@ using Musashi.RprtNET;
 
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球1[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球1[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球1[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球1[i]) > 28)
                             {
@@ -178,7 +178,7 @@ using Musashi.RprtNET;
                         // Wet bulb is never range-checked and prints for every row.
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球1[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度1[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度1[i], out _) && i < 20)
                         {
                             // Humidity from 40 to 70 inclusive prints normally; 39.9 or 70.1 is
                             // overprinted.
@@ -252,7 +252,7 @@ using Musashi.RprtNET;
                         // average is therefore handled twice with the same value, once per row of
                         // its pair. An overprinted average is drawn twice at the same spot. With
                         // an odd row count, the last average is handled only once.
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均1[i / 2], out _) && i < 20)
                         {
                             // Flagged only above 1000; exactly 1000 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均1[i / 2]) > 1000)
@@ -289,7 +289,7 @@ using Musashi.RprtNET;
                         }
 
                         // Same pairing by i / 2: i = 13 reads entry 6 and writes "一酸化炭素平均7".
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均1[i / 2], out _) && i < 20)
                         {
                             // Flagged only above 6; a value of 6 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均1[i / 2]) > 6)
@@ -325,7 +325,7 @@ using Musashi.RprtNET;
 
                         // Same pairing: rows 9 and 10 (i = 8 and 9) share entry 4 and field
                         // "浮遊粉塵量平均5".
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], out _) && i < 20)
                         {
                             // Flagged only above 0.15; exactly 0.15 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2]) > 0.15)
@@ -380,7 +380,7 @@ using Musashi.RprtNET;
                         // Illuminance has a lower limit: only values below 150 are overprinted,
                         // and 150 or more prints normally. As with airflow, there is no branch for
                         // rows past 20, so from row 21 on the field is never written.
-                        if (Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度1[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.照度1[i]) < 150)
                             {
@@ -445,7 +445,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球2[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球2[i], out _) && i < 20)
                         {
                             // The range 18 to 28 is inclusive, so 28 prints normally and 28.1 is
                             // overprinted.
@@ -477,7 +477,7 @@ using Musashi.RprtNET;
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球2[i]);
 
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度2[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度2[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度2[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度2[i]) > 70)
                             {
@@ -505,7 +505,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流2[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流2[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流2[i]) > 0.5)
                             {
@@ -534,7 +534,7 @@ using Musashi.RprtNET;
                         }
 
                         // Rows 3 and 4 (i = 2 and 3) share entry 1 and field "二酸化炭素平均2".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均2[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均2[i / 2]) > 1000)
                             {
@@ -564,7 +564,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均2[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均2[i / 2]) > 6)
                             {
@@ -595,7 +595,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2]) > 0.15)
                             {
@@ -616,7 +616,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド2[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド2[i], out _) && i < 20)
                         {
                             // Compared with the same standard that set the header label; the
                             // reading must be in that unit.
@@ -638,7 +638,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド2[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度2[i], out _) && i < 20)
                         {
                             // 149 is overprinted at offset 8, and 150 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度2[i]) < 150)
@@ -698,7 +698,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球3[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球3[i], out _) && i < 20)
                         {
                             // 17.9 is overprinted at offset 8; 18 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球3[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球3[i]) > 28)
@@ -728,7 +728,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球3[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度3[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度3[i], out _) && i < 20)
                         {
                             // 40 and 70 print normally; 39 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度3[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度3[i]) > 70)
@@ -755,7 +755,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流3[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流3[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流3[i]) > 0.5)
                             {
@@ -785,7 +785,7 @@ using Musashi.RprtNET;
 
                         // i = 18 and 19 share entry 9 and field "二酸化炭素平均10", the last checked
                         // pair.
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均3[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均3[i / 2]) > 1000)
                             {
@@ -815,7 +815,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均3[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均3[i / 2]) > 6)
                             {
@@ -846,7 +846,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2]) > 0.15)
                             {
@@ -867,7 +867,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド3[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド3[i], out _) && i < 20)
                         {
                             // A reading equal to the standard is not flagged, because the test is
                             // strictly greater.
@@ -889,7 +889,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド3[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度3[i], out _) && i < 20)
                         {
                             // An illuminance of 99 is overprinted at offset 18.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度3[i]) < 150)
@@ -949,7 +949,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球4[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球4[i], out _) && i < 20)
                         {
                             // A dry bulb of 9.5 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球4[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球4[i]) > 28)
@@ -979,7 +979,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球4[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度4[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度4[i], out _) && i < 20)
                         {
                             // A humidity of 75.5 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度4[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度4[i]) > 70)
@@ -1006,7 +1006,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流4[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流4[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流4[i]) > 0.5)
                             {
@@ -1036,7 +1036,7 @@ using Musashi.RprtNET;
 
                         // An odd 印刷可能行 such as 21 leaves the last average, entry 10, written once,
                         // by i = 20.
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均4[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均4[i / 2]) > 1000)
                             {
@@ -1066,7 +1066,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均4[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均4[i / 2]) > 6)
                             {
@@ -1097,7 +1097,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2]) > 0.15)
                             {
@@ -1118,7 +1118,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド4[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド4[i], out _) && i < 20)
                         {
                             // Strictly greater than 基準値, so with 0.08 stored, 0.08 prints normally
                             // and 0.081 is overprinted.
@@ -1140,7 +1140,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド4[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度4[i], out _) && i < 20)
                         {
                             // Values of 150 and above print through SetText.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度4[i]) < 150)
@@ -1200,7 +1200,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球5[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球5[i], out _) && i < 20)
                         {
                             // 29 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球5[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球5[i]) > 28)
@@ -1230,7 +1230,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球5[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度5[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度5[i], out _) && i < 20)
                         {
                             // 38.5 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度5[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度5[i]) > 70)
@@ -1257,7 +1257,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流5[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流5[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流5[i]) > 0.5)
                             {
@@ -1286,7 +1286,7 @@ using Musashi.RprtNET;
                         }
 
                         // Rows 5 and 6 (i = 4 and 5) share entry 2 and field "二酸化炭素平均3".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均5[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均5[i / 2]) > 1000)
                             {
@@ -1316,7 +1316,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均5[i / 2], out _) && i < 20)
                         {
                             // 6.1 is overprinted at offset 14; 6 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均5[i / 2]) > 6)
@@ -1348,7 +1348,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2]) > 0.15)
                             {
@@ -1369,7 +1369,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド5[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド5[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド5[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
                             {
@@ -1389,7 +1389,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド5[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度5[i], out _) && i < 20)
                         {
                             // 120 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度5[i]) < 150)
@@ -1449,7 +1449,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球6[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球6[i], out _) && i < 20)
                         {
                             // 12 and 15 are overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球6[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球6[i]) > 28)
@@ -1479,7 +1479,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球6[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度6[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度6[i], out _) && i < 20)
                         {
                             // 80 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度6[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度6[i]) > 70)
@@ -1506,7 +1506,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流6[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流6[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流6[i]) > 0.5)
                             {
@@ -1535,7 +1535,7 @@ using Musashi.RprtNET;
                         }
 
                         // i = 10 and 11 share entry 5 and field "二酸化炭素平均6".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均6[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均6[i / 2]) > 1000)
                             {
@@ -1565,7 +1565,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均6[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均6[i / 2]) > 6)
                             {
@@ -1596,7 +1596,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], out _) && i < 20)
                         {
                             // 0.2 is overprinted at offset 4; 0.15 prints normally.
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2]) > 0.15)
@@ -1618,7 +1618,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド6[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド6[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド6[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
                             {
@@ -1638,7 +1638,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド6[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度6[i], out _) && i < 20)
                         {
                             // 60 is overprinted at offset 18.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度6[i]) < 150)
@@ -1697,7 +1697,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球7[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球7[i], out _) && i < 20)
                         {
                             // 31 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球7[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球7[i]) > 28)
@@ -1727,7 +1727,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球7[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度7[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度7[i], out _) && i < 20)
                         {
                             // 5 is overprinted at offset 24.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度7[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度7[i]) > 70)
@@ -1754,7 +1754,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流7[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流7[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流7[i]) > 0.5)
                             {
@@ -1783,7 +1783,7 @@ using Musashi.RprtNET;
                         }
 
                         // i = 14 and 15 share entry 7 and field "二酸化炭素平均8".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均7[i / 2], out _) && i < 20)
                         {
                             // 1200 is overprinted at offset 12.
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均7[i / 2]) > 1000)
@@ -1814,7 +1814,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均7[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均7[i / 2]) > 6)
                             {
@@ -1845,7 +1845,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2]) > 0.15)
                             {
@@ -1866,7 +1866,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド7[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド7[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド7[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
                             {
@@ -1886,7 +1886,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド7[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度7[i], out _) && i < 20)
                         {
                             // 100 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度7[i]) < 150)
@@ -1945,7 +1945,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球8[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球8[i], out _) && i < 20)
                         {
                             // 3 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球8[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球8[i]) > 28)
@@ -1975,7 +1975,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球8[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度8[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度8[i], out _) && i < 20)
                         {
                             // 71 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度8[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度8[i]) > 70)
@@ -2002,7 +2002,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流8[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流8[i], out _) && i < 20)
                         {
                             // 0.6 is overprinted at offset 14.
                             if (Convert.ToDouble(fm001_メイン.fm001.気流8[i]) > 0.5)
@@ -2032,7 +2032,7 @@ using Musashi.RprtNET;
                         }
 
                         // i = 16 and 17 share entry 8 and field "二酸化炭素平均9".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均8[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均8[i / 2]) > 1000)
                             {
@@ -2062,7 +2062,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均8[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均8[i / 2]) > 6)
                             {
@@ -2093,7 +2093,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2]) > 0.15)
                             {
@@ -2114,7 +2114,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド8[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド8[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド8[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
                             {
@@ -2134,7 +2134,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド8[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度8[i], out _) && i < 20)
                         {
                             // 149.5 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度8[i]) < 150)
@@ -2193,7 +2193,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球9[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球9[i], out _) && i < 20)
                         {
                             // 28.5 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球9[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球9[i]) > 28)
@@ -2223,7 +2223,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球9[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度9[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度9[i], out _) && i < 20)
                         {
                             // 39.5 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度9[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度9[i]) > 70)
@@ -2250,7 +2250,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流9[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流9[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流9[i]) > 0.5)
                             {
@@ -2279,7 +2279,7 @@ using Musashi.RprtNET;
                         }
 
                         // i = 12 and 13 share entry 6 and field "二酸化炭素平均7".
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均9[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均9[i / 2]) > 1000)
                             {
@@ -2309,7 +2309,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均9[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均9[i / 2]) > 6)
                             {
@@ -2340,7 +2340,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2]) > 0.15)
                             {
@@ -2361,7 +2361,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド9[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド9[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド9[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
                             {
@@ -2381,7 +2381,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド9[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度9[i], out _) && i < 20)
                         {
                             // 90 is overprinted at offset 18.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度9[i]) < 150)
@@ -2440,7 +2440,7 @@ using Musashi.RprtNET;
                         {
                         }
                         //乾球
-                        if (Regex.Match(fm001_メイン.fm001.乾球10[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.乾球10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球10[i], out _) && i < 20)
                         {
                             // 35 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.乾球10[i]) < 18 || Convert.ToDouble(fm001_メイン.fm001.乾球10[i]) > 28)
@@ -2470,7 +2470,7 @@ using Musashi.RprtNET;
 
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球10[i]);
                         //相対湿度
-                        if (Regex.Match(fm001_メイン.fm001.相対湿度10[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.相対湿度10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度10[i], out _) && i < 20)
                         {
                             // 20 is overprinted at offset 16.
                             if (Convert.ToDouble(fm001_メイン.fm001.相対湿度10[i]) < 40 || Convert.ToDouble(fm001_メイン.fm001.相対湿度10[i]) > 70)
@@ -2497,7 +2497,7 @@ using Musashi.RprtNET;
 
                         }
                         //気流
-                        if (Regex.Match(fm001_メイン.fm001.気流10[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.気流10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流10[i], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.気流10[i]) > 0.5)
                             {
@@ -2526,7 +2526,7 @@ using Musashi.RprtNET;
                         }
 
                         // i = 20 and 21 share entry 10, unchecked.
-                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均10[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均10[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均10[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均10[i / 2]) > 1000)
                             {
@@ -2556,7 +2556,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均10[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均10[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均10[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均10[i / 2]) > 6)
                             {
@@ -2587,7 +2587,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均10[i / 2], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均10[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均10[i / 2], out _) && i < 20)
                         {
                             if (Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均10[i / 2]) > 0.15)
                             {
@@ -2608,7 +2608,7 @@ using Musashi.RprtNET;
 
                         }
 
-                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド10[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.ホルムアルデヒド10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド10[i], out _) && i < 20)
                         {
                             // Compared with the header's standard.
                             if (Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド10[i]) > fm001_メイン.fm001.ホルムアルデヒド基準値)
@@ -2629,7 +2629,7 @@ using Musashi.RprtNET;
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド10[i]);
 
                         }
-                        if (Regex.Match(fm001_メイン.fm001.照度10[i], @"\d").Success && i < 20)
+                        if (Regex.Match(fm001_メイン.fm001.照度10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度10[i], out _) && i < 20)
                         {
                             // 140 is overprinted at offset 8.
                             if (Convert.ToDouble(fm001_メイン.fm001.照度10[i]) < 150)

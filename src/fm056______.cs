@@ -117,7 +117,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員1[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員1[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球1[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球1[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球1[i]);
                             // 18 and 28 themselves are within limits; only values strictly below
@@ -155,7 +155,7 @@ namespace 空気環境測定管理ソフト
                         // The wet-bulb value is never checked or marked; it is set on every row,
                         // including rows past 20.
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球1[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度1[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度1[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度1[i]);
                             // Values from 40 to 70 inclusive pass; only values strictly outside
@@ -184,7 +184,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度1[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流1[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流1[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流1[i]);
                             // Above 0.5 is marked and 0.5 itself passes. This column has no branch
@@ -217,7 +217,7 @@ namespace 空気環境測定管理ソフト
                         // "二酸化炭素平均4". So each shared average field is set, or drawn, twice per
                         // page with the same value, once from each row of the pair. The CO and
                         // dust averages below use the same pairing.
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均1[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均1[i / 2]);
                             // Above 1000 is marked and 1000 itself passes. The marked text uses
@@ -249,7 +249,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値1[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均1[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均1[i / 2]);
                             // Above 6 is marked and 6 itself passes.
@@ -277,7 +277,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値1[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均1[i / 2]);
                             // Above 0.15 is marked and 0.15 itself passes. The offset of 4 is the
@@ -296,7 +296,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均1[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド1[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド1[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド1[i]);
                             // The threshold is read from the main form, the same value that chose
@@ -316,7 +316,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド1[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度1[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度1[i]);
                             // Illuminance is the only column marked for being too low. Under 150
@@ -364,7 +364,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員2[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球2[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球2[i]);
                             if (((value < 18) || (value > 28)))
@@ -389,7 +389,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球2[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球2[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度2[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度2[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度2[i]);
                             if (((value < 40) || (value > 70)))
@@ -413,7 +413,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流2[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流2[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流2[i]);
                             if ((value > 0.5))
@@ -434,7 +434,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均2[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均2[i / 2]);
                             if ((value > 1000))
@@ -459,7 +459,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均2[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均2[i / 2]);
                             if ((value > 6))
@@ -484,7 +484,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均2[i / 2]);
                             if ((value > 0.15))
@@ -501,7 +501,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均2[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド2[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド2[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド2[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -518,7 +518,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド2[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度2[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度2[i]);
                             if ((value < 150))
@@ -558,7 +558,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員3[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球3[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球3[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球3[i]);
                             if (((value < 18) || (value > 28)))
@@ -583,7 +583,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球3[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球3[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度3[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度3[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度3[i]);
                             if (((value < 40) || (value > 70)))
@@ -607,7 +607,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流3[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流3[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流3[i]);
                             if ((value > 0.5))
@@ -628,7 +628,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均3[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均3[i / 2]);
                             if ((value > 1000))
@@ -653,7 +653,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均3[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均3[i / 2]);
                             if ((value > 6))
@@ -678,7 +678,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均3[i / 2]);
                             if ((value > 0.15))
@@ -695,7 +695,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均3[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド3[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド3[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド3[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -712,7 +712,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド3[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度3[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度3[i]);
                             if ((value < 150))
@@ -752,7 +752,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員4[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球4[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球4[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球4[i]);
                             if (((value < 18) || (value > 28)))
@@ -777,7 +777,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球4[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球4[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度4[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度4[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度4[i]);
                             if (((value < 40) || (value > 70)))
@@ -801,7 +801,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流4[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流4[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流4[i]);
                             if ((value > 0.5))
@@ -822,7 +822,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均4[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均4[i / 2]);
                             if ((value > 1000))
@@ -847,7 +847,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均4[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均4[i / 2]);
                             if ((value > 6))
@@ -872,7 +872,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均4[i / 2]);
                             if ((value > 0.15))
@@ -889,7 +889,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均4[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド4[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド4[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド4[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -906,7 +906,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド4[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度4[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度4[i]);
                             if ((value < 150))
@@ -945,7 +945,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員5[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球5[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球5[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球5[i]);
                             if (((value < 18) || (value > 28)))
@@ -970,7 +970,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球5[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球5[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度5[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度5[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度5[i]);
                             if (((value < 40) || (value > 70)))
@@ -994,7 +994,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流5[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流5[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流5[i]);
                             if ((value > 0.5))
@@ -1015,7 +1015,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均5[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均5[i / 2]);
                             if ((value > 1000))
@@ -1040,7 +1040,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均5[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均5[i / 2]);
                             if ((value > 6))
@@ -1065,7 +1065,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均5[i / 2]);
                             if ((value > 0.15))
@@ -1082,7 +1082,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均5[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド5[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド5[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド5[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -1099,7 +1099,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド5[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度5[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度5[i]);
                             if ((value < 150))
@@ -1139,7 +1139,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員6[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球6[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球6[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球6[i]);
                             if (((value < 18) || (value > 28)))
@@ -1164,7 +1164,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球6[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球6[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度6[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度6[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度6[i]);
                             if (((value < 40) || (value > 70)))
@@ -1188,7 +1188,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流6[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流6[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流6[i]);
                             if ((value > 0.5))
@@ -1209,7 +1209,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均6[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均6[i / 2]);
                             if ((value > 1000))
@@ -1234,7 +1234,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均6[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均6[i / 2]);
                             if ((value > 6))
@@ -1259,7 +1259,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均6[i / 2]);
                             if ((value > 0.15))
@@ -1276,7 +1276,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均6[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド6[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド6[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド6[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -1293,7 +1293,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド6[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度6[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度6[i]);
                             if ((value < 150))
@@ -1333,7 +1333,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員7[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球7[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球7[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球7[i]);
                             if (((value < 18) || (value > 28)))
@@ -1358,7 +1358,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球7[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球7[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度7[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度7[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度7[i]);
                             if (((value < 40) || (value > 70)))
@@ -1382,7 +1382,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流7[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流7[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流7[i]);
                             if ((value > 0.5))
@@ -1403,7 +1403,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均7[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均7[i / 2]);
                             if ((value > 1000))
@@ -1428,7 +1428,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均7[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均7[i / 2]);
                             if ((value > 6))
@@ -1453,7 +1453,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均7[i / 2]);
                             if ((value > 0.15))
@@ -1470,7 +1470,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均7[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド7[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド7[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド7[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -1487,7 +1487,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド7[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度7[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度7[i]);
                             if ((value < 150))
@@ -1526,7 +1526,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員8[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球8[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球8[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球8[i]);
                             if (((value < 18) || (value > 28)))
@@ -1551,7 +1551,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球8[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球8[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度8[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度8[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度8[i]);
                             if (((value < 40) || (value > 70)))
@@ -1575,7 +1575,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流8[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流8[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流8[i]);
                             if ((value > 0.5))
@@ -1596,7 +1596,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均8[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均8[i / 2]);
                             if ((value > 1000))
@@ -1621,7 +1621,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均8[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均8[i / 2]);
                             if ((value > 6))
@@ -1646,7 +1646,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均8[i / 2]);
                             if ((value > 0.15))
@@ -1663,7 +1663,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均8[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド8[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド8[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド8[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -1680,7 +1680,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド8[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度8[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度8[i]);
                             if ((value < 150))
@@ -1720,7 +1720,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("在室人員" + (i + 1).ToString(), fm001_メイン.fm001.在室人員9[i]);
                             printControl1.SetText("喫煙人員" + (i + 1).ToString(), fm001_メイン.fm001.喫煙人員9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球9[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.乾球9[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.乾球9[i]);
                             if (((value < 18) || (value > 28)))
@@ -1745,7 +1745,7 @@ namespace 空気環境測定管理ソフト
                             printControl1.SetText("乾球" + (i + 1).ToString(), fm001_メイン.fm001.乾球9[i]);
                         }
                         printControl1.SetText("湿球" + (i + 1).ToString(), fm001_メイン.fm001.湿球9[i]);
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度9[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.相対湿度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.相対湿度9[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.相対湿度9[i]);
                             if (((value < 40) || (value > 70)))
@@ -1769,7 +1769,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("相対湿度" + (i + 1).ToString(), fm001_メイン.fm001.相対湿度9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流9[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.気流9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.気流9[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.気流9[i]);
                             if ((value > 0.5))
@@ -1790,7 +1790,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("二酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.二酸化炭素測定値9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.二酸化炭素平均9[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均9[i / 2]);
                             if ((value > 1000))
@@ -1815,7 +1815,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("一酸化炭素" + (i + 1).ToString(), fm001_メイン.fm001.一酸化炭素測定値9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.一酸化炭素平均9[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均9[i / 2]);
                             if ((value > 6))
@@ -1840,7 +1840,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量" + (i + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量測定値9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], @"\d").Success && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均9[i / 2]);
                             if ((value > 0.15))
@@ -1857,7 +1857,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("浮遊粉塵量平均" + (i / 2 + 1).ToString(), fm001_メイン.fm001.浮遊粉塵量平均9[i / 2]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド9[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.ホルムアルデヒド9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.ホルムアルデヒド9[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.ホルムアルデヒド9[i]);
                             if ((value > fm001_メイン.fm001.ホルムアルデヒド基準値))
@@ -1874,7 +1874,7 @@ namespace 空気環境測定管理ソフト
                         {
                             printControl1.SetText("ホルムアルデヒド" + (i + 1).ToString(), fm001_メイン.fm001.ホルムアルデヒド9[i]);
                         }
-                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && (i < 20)))
+                        if ((System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度9[i], out _) && (i < 20)))
                         {
                             value = Convert.ToDouble(fm001_メイン.fm001.照度9[i]);
                             if ((value < 150))

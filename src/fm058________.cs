@@ -367,7 +367,7 @@ namespace 空気環境測定管理ソフト {
 			//**********
 			for (int i = 0; i < 印刷可能行; i++) {
 				RectangleF re乾球 = printControl1.GetRectangle(pr, "乾球" + (i + 1));
-				if ((Regex.Match(乾球[i], @"\d").Success)) {
+				if ((Regex.Match(乾球[i], @"\d").Success && double.TryParse(乾球[i], out _))) {
 					double 値 = System.Convert.ToDouble(乾球[i]);
 					// Readings above 40 are clamped to the top edge of the upper band rather than
 					// drawn off the chart.
@@ -428,7 +428,7 @@ namespace 空気環境測定管理ソフト {
 			//**********
 			for (int i = 0; i < 印刷可能行; i++) {
 				RectangleF re相対湿度 = printControl1.GetRectangle(pr, "相対湿度" + (i + 1));
-				if ((Regex.Match(相対湿度[i], @"\d").Success)) {
+				if ((Regex.Match(相対湿度[i], @"\d").Success && double.TryParse(相対湿度[i], out _))) {
 					double 値 = System.Convert.ToDouble(相対湿度[i]);
 					if (100 < 値) {
 						double ykk相対湿度 = Re相対湿度.Y;
@@ -464,7 +464,7 @@ namespace 空気環境測定管理ソフト {
 			//**********
 			for (int i = 0; i < 印刷可能行; i++) {
 				RectangleF re気流 = printControl1.GetRectangle(pr, "気流" + (i + 1));
-				if ((Regex.Match(気流[i], @"\d").Success)) {
+				if ((Regex.Match(気流[i], @"\d").Success && double.TryParse(気流[i], out _))) {
 					double 値 = System.Convert.ToDouble(気流[i]);
 					if (0.7 < 値) {
 						double ykk気流 = Re気流.Y;

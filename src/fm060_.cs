@@ -115,7 +115,7 @@ namespace 空気環境測定管理ソフト
                             // or dash-only entries are skipped and leave the row's slots at 0. The
                             // array must not hold null, because Regex.Match throws on a null
                             // input.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値1[i]);
@@ -188,7 +188,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値1[i]);
@@ -242,7 +242,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値1[i]);
@@ -307,7 +307,7 @@ namespace 空気環境測定管理ソフト
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
                             // Same digit test as for the readings. An average without a digit
                             // leaves its column empty.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均1[i]);
@@ -349,7 +349,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均1[i]);
@@ -387,7 +387,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均1[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均1[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均1[i]);
@@ -439,7 +439,7 @@ namespace 空気環境測定管理ソフト
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 2's carbon dioxide readings. The array needs at least 印刷可能行
                             // entries, or indexing throws.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値2[i]);
@@ -488,7 +488,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値2[i]);
@@ -535,7 +535,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値2[i]);
@@ -587,7 +587,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均2[i]);
@@ -622,7 +622,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均2[i]);
@@ -655,7 +655,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均2[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均2[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均2[i]);
@@ -699,7 +699,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 3's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値3[i]);
@@ -749,7 +749,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値3[i]);
@@ -796,7 +796,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値3[i]);
@@ -844,7 +844,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均3[i]);
@@ -879,7 +879,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均3[i]);
@@ -912,7 +912,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均3[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均3[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均3[i]);
@@ -956,7 +956,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 4's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値4[i]);
@@ -1005,7 +1005,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値4[i]);
@@ -1052,7 +1052,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値4[i]);
@@ -1100,7 +1100,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均4[i]);
@@ -1135,7 +1135,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均4[i]);
@@ -1168,7 +1168,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均4[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均4[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均4[i]);
@@ -1211,7 +1211,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 5's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値5[i]);
@@ -1260,7 +1260,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値5[i]);
@@ -1307,7 +1307,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値5[i]);
@@ -1355,7 +1355,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均5[i]);
@@ -1390,7 +1390,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均5[i]);
@@ -1423,7 +1423,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均5[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均5[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均5[i]);
@@ -1466,7 +1466,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 6's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値6[i]);
@@ -1515,7 +1515,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値6[i]);
@@ -1562,7 +1562,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値6[i]);
@@ -1610,7 +1610,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均6[i]);
@@ -1645,7 +1645,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均6[i]);
@@ -1678,7 +1678,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均6[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均6[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均6[i]);
@@ -1721,7 +1721,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 7's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値7[i]);
@@ -1769,7 +1769,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値7[i]);
@@ -1816,7 +1816,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値7[i]);
@@ -1864,7 +1864,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均7[i]);
@@ -1899,7 +1899,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均7[i]);
@@ -1932,7 +1932,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均7[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均7[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均7[i]);
@@ -1975,7 +1975,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 8's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値8[i]);
@@ -2024,7 +2024,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値8[i]);
@@ -2072,7 +2072,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値8[i]);
@@ -2120,7 +2120,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均8[i]);
@@ -2156,7 +2156,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均8[i]);
@@ -2189,7 +2189,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均8[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均8[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均8[i]);
@@ -2232,7 +2232,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 9's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値9[i]);
@@ -2281,7 +2281,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値9[i]);
@@ -2328,7 +2328,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値9[i]);
@@ -2376,7 +2376,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均9[i]);
@@ -2412,7 +2412,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均9[i]);
@@ -2445,7 +2445,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均9[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均9[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均9[i]);
@@ -2489,7 +2489,7 @@ namespace 空気環境測定管理ソフト
                         {
                             RectangleF r5 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1));
                             // Page 10's carbon dioxide readings.
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素測定値10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素測定値10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素測定値10[i]);
@@ -2537,7 +2537,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r7 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素測定値10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素測定値10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素測定値10[i]);
@@ -2584,7 +2584,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行; i++)
                         {
                             RectangleF r9 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量測定値10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量測定値10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量測定値10[i]);
@@ -2632,7 +2632,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r12 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.二酸化炭素平均10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.二酸化炭素平均10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.二酸化炭素平均10[i]);
@@ -2667,7 +2667,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r15 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.一酸化炭素平均10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.一酸化炭素平均10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.一酸化炭素平均10[i]);
@@ -2700,7 +2700,7 @@ namespace 空気環境測定管理ソフト
                         for (int i = 0; i < 印刷可能行 / 2; i++)
                         {
                             RectangleF r18 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1));
-                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均10[i], @"\d").Success == true)
+                            if (Regex.Match(fm001_メイン.fm001.浮遊粉塵量平均10[i], @"\d").Success == true && double.TryParse(fm001_メイン.fm001.浮遊粉塵量平均10[i], out _))
                             {
                                 double v;
                                 v = Convert.ToDouble(fm001_メイン.fm001.浮遊粉塵量平均10[i]);

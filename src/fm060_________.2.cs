@@ -194,7 +194,7 @@ namespace 空気環境測定管理ソフト
 					RectangleF rectangle2 = this.printControl1.GetRectangle(pr, "二酸化炭素" + (i + 1).ToString());
 					// A cell with no digit is skipped, which leaves its array entries at zero so
 					// no line reaches it.
-					if (Regex.Match(二酸化炭素測定値[i], "\\d").Success)
+					if (Regex.Match(二酸化炭素測定値[i], "\\d").Success && double.TryParse(二酸化炭素測定値[i], out _))
 					{
 						double num2 = Convert.ToDouble(二酸化炭素測定値[i]);
 						// Readings above full scale are clamped to the top edge. Negative readings
@@ -244,7 +244,7 @@ namespace 空気環境測定管理ソフト
 				for (int i = 0; i < this.印刷可能行; i++)
 				{
 					RectangleF rectangle4 = this.printControl1.GetRectangle(pr, "一酸化炭素" + (i + 1).ToString());
-					if (Regex.Match(一酸化炭素測定値[i], "\\d").Success)
+					if (Regex.Match(一酸化炭素測定値[i], "\\d").Success && double.TryParse(一酸化炭素測定値[i], out _))
 					{
 						double num8 = Convert.ToDouble(一酸化炭素測定値[i]);
 						if (18.0 < num8)
@@ -284,7 +284,7 @@ namespace 空気環境測定管理ソフト
 				for (int i = 0; i < this.印刷可能行; i++)
 				{
 					RectangleF rectangle6 = this.printControl1.GetRectangle(pr, "浮遊粉塵量" + (i + 1).ToString());
-					if (Regex.Match(浮遊粉塵量測定値[i], "\\d").Success)
+					if (Regex.Match(浮遊粉塵量測定値[i], "\\d").Success && double.TryParse(浮遊粉塵量測定値[i], out _))
 					{
 						double num13 = Convert.ToDouble(浮遊粉塵量測定値[i]);
 						if (0.22 < num13)
@@ -330,7 +330,7 @@ namespace 空気環境測定管理ソフト
 				for (int i = 0; i < this.印刷可能行 / 2; i++)
 				{
 					RectangleF rectangle9 = this.printControl1.GetRectangle(pr, "二酸化炭素平均" + (i + 1).ToString());
-					if (Regex.Match(二酸化炭素平均[i], "\\d").Success)
+					if (Regex.Match(二酸化炭素平均[i], "\\d").Success && double.TryParse(二酸化炭素平均[i], out _))
 					{
 						double num18 = Convert.ToDouble(二酸化炭素平均[i]);
 						if (1800.0 < num18)
@@ -356,7 +356,7 @@ namespace 空気環境測定管理ソフト
 				for (int i = 0; i < this.印刷可能行 / 2; i++)
 				{
 					RectangleF rectangle12 = this.printControl1.GetRectangle(pr, "一酸化炭素平均" + (i + 1).ToString());
-					if (Regex.Match(一酸化炭素平均[i], "\\d").Success)
+					if (Regex.Match(一酸化炭素平均[i], "\\d").Success && double.TryParse(一酸化炭素平均[i], out _))
 					{
 						double num23 = Convert.ToDouble(一酸化炭素平均[i]);
 						if (18.0 < num23)
@@ -382,7 +382,7 @@ namespace 空気環境測定管理ソフト
 				for (int i = 0; i < this.印刷可能行 / 2; i++)
 				{
 					RectangleF rectangle15 = this.printControl1.GetRectangle(pr, "浮遊粉塵量平均" + (i + 1).ToString());
-					if (Regex.Match(浮遊粉塵量平均[i], "\\d").Success)
+					if (Regex.Match(浮遊粉塵量平均[i], "\\d").Success && double.TryParse(浮遊粉塵量平均[i], out _))
 					{
 						double num28 = Convert.ToDouble(浮遊粉塵量平均[i]);
 						if (0.22 < num28)

@@ -314,9 +314,8 @@ namespace 空気環境測定管理ソフト
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
                         // A point is plotted only if its text contains at least one digit. Text
-                        // with no digits counts as no reading. Text that has a digit but does not
-                        // parse throws, and the throw ends up in the catch in PrintPage.
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success)
+                        // with no digits, or with a digit but not a number, counts as no reading.
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度1[i], out _))
                         {
                             // Illuminance is divided by 10 so that the 0..100 graph scale covers
                             // 0..1000 in the raw reading. Example: 750 becomes 75.
@@ -370,7 +369,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音1[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音1[i], out _))
                         {
                             // Noise is not divided by 10, unlike illuminance.
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音1[i]);
@@ -419,7 +418,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度2[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度2[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -457,7 +456,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音2[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音2[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音2[i]);
                             if (100 < j)
@@ -503,7 +502,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度3[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度3[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -541,7 +540,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音3[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音3[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音3[i]);
                             if (100 < j)
@@ -587,7 +586,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度4[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度4[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -625,7 +624,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音4[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音4[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音4[i]);
                             if (100 < j)
@@ -671,7 +670,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度5[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度5[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -709,7 +708,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音5[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音5[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音5[i]);
                             if (100 < j)
@@ -755,7 +754,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度6[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度6[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -793,7 +792,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音6[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音6[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音6[i]);
                             if (100 < j)
@@ -839,7 +838,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度7[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度7[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -877,7 +876,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音7[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音7[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音7[i]);
                             if (100 < j)
@@ -923,7 +922,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度8[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度8[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -961,7 +960,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音8[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音8[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音8[i]);
                             if (100 < j)
@@ -1008,7 +1007,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度9[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度9[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1046,7 +1045,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音9[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音9[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音9[i]);
                             if (100 < j)
@@ -1171,7 +1170,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度1[i], out _))
                         {
                             // Illuminance divided by 10 for the 0..100 axis. Example: 1200 becomes
                             // 120 and is pinned to the top.
@@ -1215,7 +1214,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音1[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音1[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音1[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音1[i]);
                             if (100 < j)
@@ -1261,7 +1260,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度2[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度2[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1299,7 +1298,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音2[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音2[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音2[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音2[i]);
                             if (100 < j)
@@ -1345,7 +1344,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度3[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度3[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1383,7 +1382,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音3[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音3[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音3[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音3[i]);
                             if (100 < j)
@@ -1429,7 +1428,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度4[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度4[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1467,7 +1466,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音4[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音4[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音4[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音4[i]);
                             if (100 < j)
@@ -1513,7 +1512,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度5[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度5[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1551,7 +1550,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音5[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音5[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音5[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音5[i]);
                             if (100 < j)
@@ -1597,7 +1596,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度6[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度6[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1635,7 +1634,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音6[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音6[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音6[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音6[i]);
                             if (100 < j)
@@ -1681,7 +1680,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度7[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度7[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1719,7 +1718,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音7[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音7[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音7[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音7[i]);
                             if (100 < j)
@@ -1765,7 +1764,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度8[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度8[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1803,7 +1802,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音8[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音8[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音8[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音8[i]);
                             if (100 < j)
@@ -1849,7 +1848,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度9[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度9[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1887,7 +1886,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音9[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音9[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音9[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音9[i]);
                             if (100 < j)
@@ -1934,7 +1933,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC04 = printControl1.GetRectangle(pr, "照度" + (i + 1));	//照度1
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度10[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.照度10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.照度10[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.照度10[i]) / 10;  //10分の１すれば正しい。
                             if (100 < j)
@@ -1972,7 +1971,7 @@ namespace 空気環境測定管理ソフト
                     for (int i = 0; i < 印刷可能行; i++)
                     {
                         RectangleF PIC05 = printControl1.GetRectangle(pr, "騒音" + (i + 1));	//騒音
-                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音10[i], @"\d").Success)
+                        if (System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.騒音10[i], @"\d").Success && double.TryParse(fm001_メイン.fm001.騒音10[i], out _))
                         {
                             Double j = Convert.ToDouble(fm001_メイン.fm001.騒音10[i]);
                             if (100 < j)

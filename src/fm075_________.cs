@@ -318,11 +318,10 @@ namespace 空気環境測定管理ソフト
             for (int i = 0; i < データ個数; i++)
             {
                 #region 入力数値有り？
-                // A field counts as filled if it contains any digit. A value like "1a" passes this
-                // check but throws in Convert.ToDecimal below. In this handler that exception
-                // aborts the rest of the page through the catch in printDocument1_PrintPage.
-                bool 乾球温度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2_Array[i].Text, @"\d").Success;	// Textに数字が含まれているか調べる
-                bool 絶対湿度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.絶対湿度1_Array[i].Text, @"\d").Success;	// Textに数字が含まれているか調べる
+                // A field counts as filled if it contains a digit and reads as a number, so a value
+                // like "1a" is left off the chart.
+                bool 乾球温度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2_Array[i].Text, @"\d").Success && decimal.TryParse(fm001_メイン.fm001.乾球2_Array[i].Text, out _);	// Textに数字が含まれているか調べる
+                bool 絶対湿度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.絶対湿度1_Array[i].Text, @"\d").Success && decimal.TryParse(fm001_メイン.fm001.絶対湿度1_Array[i].Text, out _);	// Textに数字が含まれているか調べる
                 if (乾球温度判定 == true && 絶対湿度判定 == true)
                 {
                     #endregion
@@ -929,8 +928,8 @@ namespace 空気環境測定管理ソフト
                 for (int i = 0; i < データ個数; i++)
                 {
                     #region 入力数値有り？
-                    bool 乾球温度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2_Array[i].Text, @"\d").Success;	// Textに数字が含まれているか調べる
-                    bool 絶対湿度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.絶対湿度1_Array[i].Text, @"\d").Success;	// Textに数字が含まれているか調べる
+                    bool 乾球温度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.乾球2_Array[i].Text, @"\d").Success && decimal.TryParse(fm001_メイン.fm001.乾球2_Array[i].Text, out _);	// Textに数字が含まれているか調べる
+                    bool 絶対湿度判定 = System.Text.RegularExpressions.Regex.Match(fm001_メイン.fm001.絶対湿度1_Array[i].Text, @"\d").Success && decimal.TryParse(fm001_メイン.fm001.絶対湿度1_Array[i].Text, out _);	// Textに数字が含まれているか調べる
                     if (乾球温度判定 == true && 絶対湿度判定 == true)
                     {
                         #endregion
