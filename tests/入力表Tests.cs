@@ -556,6 +556,13 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.Contains(画面.メッセージ, m => m.Contains("ドロップする箇所にデータがあります"));
             Assert.Equal("6.0", メイン.乾球1_Array[5].Text);
             Assert.Equal("", メイン.乾球1_Array[2].Text);
+
+            // dropped back on its own box, or on a lower-row box that stays empty, the value stays
+            ドラッグ(メイン, 5, 5, 5, DragDropEffects.Move);
+            Assert.Equal("6.0", メイン.乾球1_Array[5].Text);
+            string 人員 = メイン.在室人員1_Array[4].Text;
+            ドラッグ(メイン, 3, 4, 21, DragDropEffects.Move);
+            Assert.Equal(new[] { 人員, "" }, new[] { メイン.在室人員1_Array[4].Text, メイン.在室人員1_Array[21].Text });
             メイン.Close();
         }
         [Fact]

@@ -245,6 +245,9 @@ namespace 空気環境測定管理ソフト.Tests
                 登録表.押す(fm, "新規作成ToolStripMenuItem");
                 入力(fm, "測定課", "田中", "abc");
                 登録表.押す(fm, "登録更新ToolStripMenuItem");
+                // the row's own name is no duplicate when only its note changes
+                画面.欄<TextBox>(fm, "備考").Text = "主任";
+                登録表.押す(fm, "登録更新ToolStripMenuItem");
                 登録表.押す(fm, "新規作成ToolStripMenuItem");
             });
 
@@ -252,8 +255,9 @@ namespace 空気環境測定管理ソフト.Tests
             Assert.True(登録表.表示された("ログイン：ユーザー登録数は最大 2 名です。"));
             var 行 = 登録表.行(メイン.ログイン氏名cn, "SELECT * FROM 空気2氏名テーブル ORDER BY auto_inc");
             Assert.Equal(2, 行.Length);
-            Assert.Equal(new object[] { "測定課", "田中", "abc", "測定課－田中" },
-                new[] { 行[1]["所属"], 行[1]["ユーザー名"], 行[1]["パスワード"], 行[1]["並び順位"] });
+            Assert.Equal(new object[] { "測定課", "田中", "abc", "測定課－田中", "主任" },
+                new[] { 行[1]["所属"], 行[1]["ユーザー名"], 行[1]["パスワード"], 行[1]["並び順位"], 行[1]["備考"] });
+            Assert.False(登録表.表示された("すでに同名のユーザー名が登録されています。"));
             メイン.Close();
         }
 

@@ -151,8 +151,11 @@ namespace 空気環境測定管理ソフト.Tests
             メイン.ホルムアルデヒド1_Array[0].Text = "0.05";
             メイン.照度1_Array[0].Text = "120";
             メイン.騒音1_Array[0].Text = "45";
+            // a cell with a unit is no reading, on any page
+            メイン.乾球1_Array[2].Text = "25℃";
             記録操作.頁(メイン, 2);
             メイン.乾球1_Array[0].Text = "30.5";
+            メイン.乾球1_Array[1].Text = "25℃";
 
             画面.質問の答え = DialogResult.Yes;
             画面.欄<Button>(メイン, "btn概評_測定結果集計").PerformClick();
