@@ -263,8 +263,8 @@ namespace 空気環境測定管理ソフト
 
         private void プリンター名_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only printDocument2 follows the chosen printer. printDocument1 keeps its own printer
-            // settings.
+            // Both documents follow the chosen printer.
+            printDocument1.PrinterSettings.PrinterName = プリンター名.Text;
             printDocument2.PrinterSettings.PrinterName = プリンター名.Text;
         }
 
