@@ -181,7 +181,7 @@ namespace 空気環境測定管理ソフト
                 if (Regex.Match(浮遊粉塵量測定値1_Array[index].Text, @"\d").Success) {
                     // Unparsable text that contains a digit throws here. The catch leaves the text
                     // as typed.
-                    decimal 数値 = (decimal)Convert.ToDecimal(浮遊粉塵量測定値1_Array[index].Text);
+                    decimal 数値 = Convert.ToDecimal(浮遊粉塵量測定値1_Array[index].Text);
                     浮遊粉塵量測定値1_Array[index].Text = 数値.ToString("0.000");
                 }
             }
@@ -496,7 +496,7 @@ namespace 空気環境測定管理ソフト
                 // Formaldehyde is normalised to two decimals on leave, for example "0.1" becomes
                 // "0.10".
                 if (Regex.Match(ホルムアルデヒド1_Array[index].Text, @"\d").Success) {
-                    decimal 数値 = (decimal)Convert.ToDecimal(ホルムアルデヒド1_Array[index].Text);
+                    decimal 数値 = Convert.ToDecimal(ホルムアルデヒド1_Array[index].Text);
                     ホルムアルデヒド1_Array[index].Text = 数値.ToString("0.00");
                 }
             }

@@ -102,10 +102,10 @@ namespace 空気環境測定管理ソフト
                 }
                 else
                 {
-                    Top = (int)Convert.ToInt32((string)regkey2.GetValue("Top"));
-                    Left = (int)Convert.ToInt32((string)regkey2.GetValue("Left"));
-                    Width = (int)Convert.ToInt32((string)regkey2.GetValue("Width"));
-                    Height = (int)Convert.ToInt32((string)regkey2.GetValue("Height"));
+                    Top = Convert.ToInt32((string)regkey2.GetValue("Top"));
+                    Left = Convert.ToInt32((string)regkey2.GetValue("Left"));
+                    Width = Convert.ToInt32((string)regkey2.GetValue("Width"));
+                    Height = Convert.ToInt32((string)regkey2.GetValue("Height"));
                     //タスクトレイの位置とフォームの位置関係よっては下に隠れてしまうことへの対応
                     if (Top >= -100)
                     {
