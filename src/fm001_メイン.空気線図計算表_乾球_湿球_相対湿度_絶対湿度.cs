@@ -411,8 +411,7 @@ namespace 空気環境測定管理ソフト
 								乾球2_Array[Index].SelectAll();
 
 								//ドロップ先がコピー以外のとき、移動元窓の中身を削除する
-								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy &&
-									!(Drag開始No == Drag乾球2_No && Drag開始Index == Index))
+								if ((e.Effect & DragDropEffects.Copy) != DragDropEffects.Copy && (Drag開始No != Drag乾球2_No || Drag開始Index != Index))
 								{
 									移動元消去処理(Drag開始No);
 								}
