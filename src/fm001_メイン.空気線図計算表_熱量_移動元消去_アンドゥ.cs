@@ -365,6 +365,9 @@ namespace 空気環境測定管理ソフト
         //********************************
         private void 移動元消去処理(int Drag開始No)
         {
+            // マウスDownPoint is set only while a drag begun in this form is under way: text
+            // dropped from another program has no source here.
+            if (マウスDownPoint == Point.Empty) return;
             // Codes 30 and 50 blank a whole row of table 1 or table 2. The codes after each of
             // them blank a single column, in the same order as the row case. Unknown codes do
             // nothing.

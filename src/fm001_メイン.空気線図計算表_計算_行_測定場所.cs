@@ -921,6 +921,7 @@ namespace 空気環境測定管理ソフト
                             {
                                 移動元消去処理(Drag開始No);
                             }
+                            return;
                         }
                         else
                         {

@@ -589,10 +589,10 @@ namespace 空気環境測定管理ソフト
                     fm001_メイン.fm001.概評1_25.Text = dr["概評_測定機器_ホルムアルデヒド"].ToString();
                     fm001_メイン.fm001.概評1_26.Text = dr["記述1"].ToString();
 
-                    // Throws when the column is empty or not a number in the current culture. The
-                    // catch then skips every field assigned below this line, so the illuminance
-                    // and noise fields keep their earlier values.
-                    fm001_メイン.fm001.ホルムアルデヒド基準値 = Convert.ToDouble(dr["ホルムアルデヒド基準値"].ToString()); //2013/06/12追加
+                    // A record saved before this column existed leaves it empty: the standard
+                    // then stays as the setting gives it.
+                    if (dr["ホルムアルデヒド基準値"].ToString() != "")
+                        fm001_メイン.fm001.ホルムアルデヒド基準値 = Convert.ToDouble(dr["ホルムアルデヒド基準値"].ToString()); //2013/06/12追加
 
                     //概評タブ照度表記部
                     fm001_メイン.fm001.概評_照度最低値.Text  = dr["概評_照度最低値"].ToString();  //2013/07/16追加

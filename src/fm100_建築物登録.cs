@@ -592,6 +592,8 @@ namespace 空気環境測定管理ソフト
         //ドラッグされた移動元の文字消去処理
         private void 移動元消去処理(Int32 Drag開始No)
         {
+            //マウスDownPointはこのフォームで始めたドラッグの間だけ値がある（他のソフトからドロップされた文字には移動元がない）
+            if (マウスDownPoint == Point.Empty) return;
             switch (Drag開始No)
             {
                 case Drag建築物テキスト_No: 建築物テキスト_Array[Drag開始Index].Text = ""; break;
@@ -918,6 +920,7 @@ namespace 空気環境測定管理ソフト
             }
             catch (Exception ex)
             {
+                fm001_メイン.fm001.建築物cn.Close();
                 MessageBox.Show("レコード（項目）登録更新処理でエラーが発生しました。", "エラー通知",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -1092,9 +1095,9 @@ namespace 空気環境測定管理ソフト
                             "DELETE FROM " +
                             " 建築物テーブル " +
                             " WHERE " +
-                            "並び順位" + " = ?",
+                            "auto_inc" + " = ?",
                             fm001_メイン.fm001.建築物cn);
-                        cmd.Parameters.AddWithValue("@並び順位", 並び順位.Text);
+                        cmd.Parameters.AddWithValue("@auto_inc", Convert.ToInt32(自動番号.Text));
                         cmd.ExecuteNonQuery();
                         fm001_メイン.fm001.建築物cn.Close();
                         break;

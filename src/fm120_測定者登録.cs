@@ -800,6 +800,8 @@
           //-------------------------------------------------------------------------------------------
           private void 移動元消去処理(int Drag開始No)
           {
+              //マウスDownPointはこのフォームで始めたドラッグの間だけ値がある（他のソフトからドロップされた文字には移動元がない）
+              if (マウスDownPoint == Point.Empty) return;
               switch (Drag開始No)
               {
                   case Drag測定者テキスト_No:
@@ -1136,6 +1138,7 @@
               }
               catch (Exception)
               {
+                  fm001_メイン.fm001.測定者cn.Close();
                   MessageBox.Show("レコード（項目）登録更新処理でエラーが発生しました。",
                                   "エラー通知",
                                   MessageBoxButtons.OK,
@@ -1341,9 +1344,9 @@
                               fm001_メイン.fm001.測定者cn.Open();
                               cmd = new OleDbCommand("DELETE FROM" +
                                                       " 測定者テーブル " +
-                                                     "WHERE 並び順位 = ?",
+                                                     "WHERE auto_inc = ?",
                                                       fm001_メイン.fm001.測定者cn);
-                              cmd.Parameters.AddWithValue("@並び順位", 並び順位.Text);
+                              cmd.Parameters.AddWithValue("@auto_inc", Convert.ToInt32(自動番号.Text));
                               cmd.ExecuteNonQuery();
                               fm001_メイン.fm001.測定者cn.Close();
                               break;

@@ -17,7 +17,7 @@ namespace 空気環境測定管理ソフト.Tests
             return メイン;
         }
 
-        public static MouseEventArgs 左 => new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+        public static MouseEventArgs 左 => new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
 
         /// <summary>Left-clicks a page label 頁選択1_n (n = 1…10).</summary>
         public static void 頁を選ぶ(fm001_メイン メイン, int 頁)
@@ -563,6 +563,13 @@ namespace 空気環境測定管理ソフト.Tests
             string 人員 = メイン.在室人員1_Array[4].Text;
             ドラッグ(メイン, 3, 4, 21, DragDropEffects.Move);
             Assert.Equal(new[] { 人員, "" }, new[] { メイン.在室人員1_Array[4].Text, メイン.在室人員1_Array[21].Text });
+
+            // text dragged in from another program with Shift after a click on a box leaves that box
+            画面.実行(メイン, "乾球1_MouseDown", メイン.乾球1_Array[5], 入力表操作.左);
+            画面.実行(メイン, "乾球1_MouseUp", メイン.乾球1_Array[5], 入力表操作.左);
+            画面.実行(メイン, "乾球1_DragDrop", メイン.乾球1_Array[7], new DragEventArgs(new DataObject(DataFormats.UnicodeText, "28"),
+                0, 0, 0, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.Move));
+            Assert.Equal(new[] { "6.0", "28" }, new[] { メイン.乾球1_Array[5].Text, メイン.乾球1_Array[7].Text });
             メイン.Close();
         }
         [Fact]

@@ -18,6 +18,15 @@ namespace 空気環境測定管理ソフト.Tests
             return ds.Tables["表"].Rows.Cast<DataRow>().ToArray();
         }
 
+        /// <summary>Runs one statement on a database through the program's own connection.</summary>
+        public static void 実行(object 接続, string 文)
+        {
+            Type 型 = typeof(fm001_メイン).Assembly.GetType("System.Data.OleDb.OleDbCommand");
+            接続.GetType().GetMethod("Open").Invoke(接続, null);
+            try { 型.GetMethod("ExecuteNonQuery").Invoke(Activator.CreateInstance(型, 文, 接続), null); }
+            finally { 接続.GetType().GetMethod("Close").Invoke(接続, null); }
+        }
+
         /// <summary>Clicks a menu item or button of a register form, as the user does.</summary>
         public static void 押す(Form フォーム, string 名前)
         {
@@ -115,14 +124,21 @@ namespace 空気環境測定管理ソフト.Tests
 
             登録表.押す(fm, "btn登録削除");
             Assert.True(登録表.表示された("削除するデータ行がありませんので削除処理を中止します。"));
+            // with no row the update fails, and the register still takes rows after it
+            登録表.押す(fm, "登録更新ToolStripMenuItem");
+            Assert.True(登録表.表示された("登録更新処理でエラーが発生しました。"));
 
+            // two rows of the same client and building: a delete takes only the row shown
             建築物を登録(fm, "山田商事", "山田ビル", "東京都", "事務所", "山田太郎");
+            建築物を登録(fm, "山田商事", "山田ビル", "大阪市", "店舗", "山田次郎");
             画面.欄<TextBox>(fm, "パスワード").Text = "違う";
             登録表.押す(fm, "btn登録削除");
             Assert.True(登録表.表示された("削除用のパスワードが入力されていないか"));
-            Assert.Single(登録表.行(メイン.建築物cn, "SELECT * FROM 建築物テーブル"));
+            Assert.Equal(2, 登録表.行(メイン.建築物cn, "SELECT * FROM 建築物テーブル").Length);
 
             画面.欄<TextBox>(fm, "パスワード").Text = "pass";
+            登録表.押す(fm, "btn登録削除");
+            Assert.Single(登録表.行(メイン.建築物cn, "SELECT * FROM 建築物テーブル"));
             登録表.押す(fm, "btn登録削除");
             Assert.Empty(登録表.行(メイン.建築物cn, "SELECT * FROM 建築物テーブル"));
             Assert.Equal(0, fm.全行数);
@@ -175,8 +191,15 @@ namespace 空気環境測定管理ソフト.Tests
             画面.質問の答え = DialogResult.Yes;
             画面.クリック(メイン, "測定者登録ToolStripMenuItem");
             var fm = 画面.欄<fm120_測定者登録>(メイン, "fm120");
-
+            // with no row the update fails; of two new blank rows a delete takes only the row shown
+            登録表.押す(fm, "登録更新ToolStripMenuItem");
+            Assert.True(登録表.表示された("登録更新処理でエラーが発生しました。"));
             登録表.押す(fm, "新規作成ToolStripMenuItem");
+            登録表.押す(fm, "新規作成ToolStripMenuItem");
+            画面.欄<TextBox>(fm, "パスワード").Text = "pass";
+            登録表.押す(fm, "btnデータ_削除");
+            Assert.Single(登録表.行(メイン.測定者cn, "SELECT * FROM 測定者テーブル"));
+
             画面.欄<TextBox>(fm, "測定者テキスト_1").Text = "7";
             画面.欄<TextBox>(fm, "測定者テキスト_2").Text = "測定 花子";
             画面.欄<TextBox>(fm, "測定者テキスト_3").Text = "第一種";

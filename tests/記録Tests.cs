@@ -249,6 +249,8 @@ namespace 空気環境測定管理ソフト.Tests
             画面.クリック(メイン, "保存toolStripButton");
             画面.クリック(メイン, "新規作成toolStripButton");
             Assert.Equal(new[] { "", "", "" }, new[] { メイン.コードNo.Text, メイン.表紙1_2.Text, メイン.測定場所1_Array[0].Text });
+            // as a record saved before the formaldehyde standard was kept with it
+            登録表.実行(メイン.表紙概評cn, "UPDATE 表紙概評テーブル SET ホルムアルデヒド基準値 = ''");
 
             記録操作.開く(メイン, コード);
 
